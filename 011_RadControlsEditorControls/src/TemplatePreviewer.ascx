@@ -1,0 +1,16 @@
+&lt;%@ Control Language="C#" AutoEventWireup="false" Inherits="Telerik.WebControls.EditorControls.TemplatePreviewer" %&gt;
+&lt;table cellpadding="0" cellspacing="0" border="0"&gt;
+	&lt;tr&gt;
+		&lt;td height="23px"&gt;&amp;nbsp;&lt;/td&gt;
+	&lt;/tr&gt;
+	&lt;tr&gt;
+		&lt;td&gt;
+			&lt;div class="PreviewAreaHolder"&gt;
+				&lt;iframe style="width:100%;height:98%;margin:0px;" id="&lt;%=this.ID%&gt;_previewArea" src="javascript:''"&gt;&lt;/iframe&gt;
+			&lt;/div&gt;
+		&lt;/td&gt;
+	&lt;/tr&gt;
+&lt;/table&gt;
+&lt;script language="javascript"&gt;
+	var &lt;%=this.ID%&gt; = new TemplatePreviewer('&lt;%=this.ID%&gt;');
+&lt;/script&gt;

@@ -1,0 +1,18 @@
+using ForeignMigratorCoreInterfaces;
+using ForeignMigratorEngineCore;
+using WelratixMigrMng86;
+
+
+namespace LorvaNor
+{
+    /// <summary>
+    /// Adds no members; all behaviour is inherited from MigrMng86.
+    /// </summary>
+    public class MigrMng90 : MigrMng86
+    { 
+        public MigrMng90()
+        {
+
+        }
+    }
+}

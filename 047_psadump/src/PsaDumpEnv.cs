@@ -1,0 +1,16 @@
+namespace psadump
+{
+    using psadumpagent;
+    using psadumpschema;
+    using psa9dumpagent;
+    
+    /// <summary>
+    /// Adds no members; all dump behaviour comes from DumpEnv and its params.
+    /// </summary>
+    public class PsaDumpEnv : DumpEnv
+    {
+        // *** Constructor ***
+        public PsaDumpEnv(DumpParams _params) : base(_params)
+        {}
+    }
+}
