@@ -208,8 +208,8 @@ namespace welraria
 				BeforePhase(this, TransactionPhase.prepare);
 				AfterPhase(this,  TransactionPhase.prepare);
 				
-				BeforePhase(this, TransactionPhase.commit);
-				AfterPhase(this,  TransactionPhase.commit);
+				BeforePhase(this, TransactionPhase.execution);
+				AfterPhase(this,  TransactionPhase.execution);
 			} 
 			catch (Exception)
 			{
@@ -447,7 +447,7 @@ namespace welraria
 		
 		public virtual ITransactionObject[] GetObjects(Type requiredType, string fieldName, object val)
 		{
-			return GetObjects(requiredType, fieldName, val, CompareOperator.equal);
+			return GetObjects(requiredType, fieldName, val, CompareOperator.Equal);
 		}
 		
 		public virtual ITransactionObject CreateObject(string name, object[] parameters)

@@ -44,9 +44,9 @@ namespace SpamAssassin
 		
 		public UpdateSpamFilterConfig(ITransaction trans, ISpamFilter newSf, string fileName, TransactionPhase phase) : this(trans, newSf, fileName, phase, 0) {}
 		
-		public UpdateSpamFilterConfig(ITransaction trans, ISpamFilter newSf, string fileName, int level) : this(trans, newSf, fileName, TransactionPhase.Run, level) {}
+		public UpdateSpamFilterConfig(ITransaction trans, ISpamFilter newSf, string fileName, int level) : this(trans, newSf, fileName, TransactionPhase.execution, level) {}
 
-		public UpdateSpamFilterConfig(ITransaction trans, ISpamFilter newSf, string fileName) : this(trans, newSf, fileName, TransactionPhase.Run, 0) {}
+		public UpdateSpamFilterConfig(ITransaction trans, ISpamFilter newSf, string fileName) : this(trans, newSf, fileName, TransactionPhase.execution, 0) {}
 		
 
 		public void BeforePhase(ITransaction transaction, TransactionPhase phase)

@@ -1,13 +1,14 @@
 namespace psainterfaces.Base
 {
 	/// <summary>
-	/// Start and Finish are normal steps; Complete and Abort end a commit or rollback.
+	/// prepare and execution are the steps of a commit; rollback runs when one of them fails and
+	/// cleanup after they succeed.
 	/// </summary>
 	public enum TransactionPhase
 	{
-		Start,
-		Finish,
-		Complete,
-		Abort
+		prepare,
+		execution,
+		cleanup,
+		rollback
 	}
 }
