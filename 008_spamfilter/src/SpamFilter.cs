@@ -10,7 +10,7 @@ namespace spamfilter
 	/// Server-wide spam filter settings. Subclasses supply the mailbox list, the supported
 	/// languages and locales, the feature checks and the thread limit.
 	/// </summary>
-	public abstract class SpamFilter : ISpamFilter
+	public abstract class SpamFilter : MarshalByRefObject, ISpamFilter
 	{
 		protected ITransaction m_transaction;
 		protected bool  m_Enable;

@@ -9,7 +9,7 @@ namespace spamfilter
 	/// Spam filter settings for one mailbox. Every list field starts as its own empty collection,
 	/// so mailboxes never share a list.
 	/// </summary>
-	public abstract class SpamFilterMailname : ISpamFilterMailname
+	public abstract class SpamFilterMailname : MarshalByRefObject, ISpamFilterMailname
 	{
 		protected Boolean m_Enable;
 		protected String m_Name;

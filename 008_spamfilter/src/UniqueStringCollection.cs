@@ -10,7 +10,7 @@ namespace spamfilter
 	/// Keeps each string at most once, but only CreateNew checks for duplicates. ArrayList.Contains
 	/// compares strings by value and case-sensitively, so "A" and "a" are both kept.
 	/// </summary>
-	public class UniqueStringCollection : IUniqueStringCollection
+	public class UniqueStringCollection : MarshalByRefObject, IUniqueStringCollection
 	{
 		protected ArrayList m_data;
 		

@@ -54,7 +54,7 @@ namespace welraria
 
 	#region Transaction
 
-	public class TransactionGroup: ITransactionGroup
+	public class TransactionGroup: MarshalByRefObject, ITransactionGroup
 	{
 		protected   ArrayList   m_data = new ArrayList();
 		
@@ -756,4 +756,61 @@ namespace welraria
 	}
 	
 	#endregion CopyFileTransactionItem
+
+	#region BackupFileTransactionItem
+
+	/// <summary>
+	/// Backs a file up in the prepare phase, before later phases overwrite it, and puts it back on
+	/// rollback; the backup is deleted after either. A file that did not exist is deleted on rollback.
+	/// </summary>
+	public class BackupFileTransactionItem: ITransactionItem
+	{
+		#region private data
+
+		protected   ITransaction    m_owner;
+		protected   string          m_fileName;
+		protected   string          m_backupFileName;
+
+		#endregion private data
+
+		#region constructor
+
+		public BackupFileTransactionItem(ITransaction owner, string fileName)
+		{
+			m_owner = owner;
+			m_fileName = fileName;
+			owner.Add(this, TransactionPhase.prepare, 0);
+		}
+
+		#endregion constructor
+
+		#region ITransactionItem implementation
+
+		public void BeforePhase(ITransaction transaction, TransactionPhase phase)
+		{
+			if (phase == TransactionPhase.rollback)
+			{
+				System.IO.File.Copy(m_backupFileName, m_fileName, true);
+				System.IO.File.Delete(m_backupFileName);
+				return;
+			}
+			if (!System.IO.File.Exists(m_fileName))
+			{
+				new DeleteFileTransactionItem(m_owner, m_fileName, TransactionPhase.rollback, 0);
+				return;
+			}
+			m_backupFileName = System.IO.Path.GetTempFileName();
+			System.IO.File.Copy(m_fileName, m_backupFileName, true);
+			m_owner.Add(this, TransactionPhase.rollback, 0);
+			new DeleteFileTransactionItem(m_owner, m_backupFileName, TransactionPhase.cleanup, 0);
+		}
+
+		public void AfterPhase(ITransaction transaction, TransactionPhase phase)
+		{
+		}
+
+		#endregion ITransactionItem implementation
+	}
+
+	#endregion BackupFileTransactionItem
 }

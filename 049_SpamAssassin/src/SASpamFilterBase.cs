@@ -4,8 +4,6 @@ using psainterfaces.Base;
 using psainterfaces.Devices.Mail.SpamFilter;
 using psacommon;
 using System.Runtime.InteropServices;
-using psainterfaces.Generic;
-using psainterfaces.Server;
 using psamailprovider;
 using spamfilter;
 using System.Threading;

@@ -2,14 +2,12 @@ using System;
 using System.Collections;
 using psainterfaces.Base;
 using psainterfaces.Devices.Mail.SpamFilter;
-using psainterfaces.Generic;
-using psainterfaces.Server;
 using psamailprovider;
 using psacommon;
 
 namespace SpamAssassin
 {
-	public partial class SASpamFilterMailnames : ISpamFilterMailnames, IEnumerable, ICloneable
+	public partial class SASpamFilterMailnames : MarshalByRefObject, ISpamFilterMailnames, IEnumerable, ICloneable
 	{
 		protected ITransaction m_transaction;
 		protected Hashtable m_data = new Hashtable();
@@ -37,6 +35,38 @@ namespace SpamAssassin
 			}
 		}
 
+
+		/// <summary>
+		/// Gives the mailname of that name, created if it is not there yet.
+		/// </summary>
+		public ISpamFilterMailname CreateNew(string Name)
+		{
+			return this[Name];
+		}
+
+		public void Remove(ISpamFilterMailname mailName)
+		{
+			m_data.Remove(mailName.Name);
+		}
+
+		public void RemoveAt(int index)
+		{
+			Remove(this[index]);
+		}
+
+		public int Count
+		{
+			get { return m_data.Count; }
+		}
+
+		/// <summary>
+		/// Positions follow the order of enumeration.
+		/// </summary>
+		public ISpamFilterMailname this[int index]
+		{
+			get { return (ISpamFilterMailname)new ArrayList(m_data.Values)[index]; }
+		}
+
 		#endregion
 		#region IEnumerable Members
 
@@ -46,6 +76,17 @@ namespace SpamAssassin
 		public IEnumerator GetEnumerator()
 		{
 			return m_data.Values.GetEnumerator();
+		}
+
+		#endregion
+		#region ICloneable Members
+
+		public object Clone()
+		{
+			SASpamFilterMailnames copy = new SASpamFilterMailnames(m_transaction);
+			foreach (DictionaryEntry entry in m_data)
+				copy.m_data.Add(entry.Key, ((ICloneable)entry.Value).Clone());
+			return copy;
 		}
 
 		#endregion

@@ -1,7 +1,6 @@
 using System;
 using psainterfaces.Base;
 using psacommon;
-using psamailprovider.Qmail;
 using System.Diagnostics;
 
 namespace SpamAssassin

@@ -10,6 +10,7 @@ using psainterfaces.Business;
 using psainterfaces.Devices.Mail.SpamFilter;
 using welraria;
 using MailProviderProxy;
+using psamailprovider;
 
 
 

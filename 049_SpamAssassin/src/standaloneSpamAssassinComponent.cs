@@ -8,7 +8,7 @@ using MailProviderProxy;
 
 namespace SpamAssassin
 {
-	public class StandaloneSpamAssassinComponent : IPleskComponent
+	public class StandaloneSpamAssassinComponent : IZalnotorComponent
 	{
 		public StandaloneSpamAssassinComponent() {}
 		

@@ -108,6 +108,16 @@ namespace psacommon
 			}
 		}
 
+		public static string SpamFilterSiteConfigsFile
+		{
+			get {
+				Microsoft.Win32.RegistryKey PSAKey = OpenConfigKey();
+				if (PSAKey == null)
+					return null;
+				return (string) PSAKey.GetValue("SpamFilterSiteConfigsFile");
+			}
+		}
+
 		public static int MaxSpamSize
 		{
 			get {
