@@ -1,4 +1,4 @@
-namespace ixvarel.Logger
+namespace ForeignMigratorCore.Logger
 {
 
     public abstract class FileLogWriter : AbstractLogWriter
@@ -80,26 +80,5 @@ namespace ixvarel.Logger
 
         private string m_fileName = null;
         private string m_processId;
-    }
-
-    public class InplaceTraceFileLogWriter : TraceFileLogWriter
-    {
-        public InplaceTraceFileLogWriter(string name, string fileName) : base(name, fileName) { }
-    }
-
-    public class InplaceAdminFileLogWriter : AdminFileLogWriter
-    {
-        public InplaceAdminFileLogWriter(string name, string fileName) : base(name, fileName) { }
-    }
-
-    public class InplaceFileLogWriter : TraceFileLogWriter
-    {
-        public InplaceFileLogWriter(string name, string fileName) : base(name, fileName) { }
-
-        protected override bool enableWrite(LogLevel level, System.DateTime date, string message, string details)
-        {
-            // Ignores the level filter, so every entry is written.
-            return true;
-        }
     }
 }

@@ -82,7 +82,7 @@ namespace ForeignMigratorCore.ZalnotorData
 		/// Creates the target server's parameter object; it is not documented as cached like the
 		/// template and pool creators.
 		/// </summary>
-		IZalnotorParams		CreateZalnotorParams();
+		PleskData.IPleskParams	CreateZalnotorParams();
 
 		/// <summary>
 		/// Creates PsaInstance.

@@ -1,0 +1,9 @@
+namespace ForeignMigratorCore.ZalnotorData
+{
+	/// <summary>
+	/// Named by the interfaces only; nothing here uses its members.
+	/// </summary>
+	public class ZalnotorDBServerInfo
+	{
+	}
+}
