@@ -1,4 +1,3 @@
-using ForeignMigratorEngine.Core;
 using psaobsolete;
 
 namespace PleskData76
