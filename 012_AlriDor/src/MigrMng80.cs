@@ -1,6 +1,3 @@
-using df = ForeignMigratorCoreInterfaces.DirectionsFactory;
-using ma = ForeignMigratorCoreInterfaces.MigratorAction;
-using me = ForeignMigratorCoreInterfaces.MigratorEvent;
 using ForeignMigratorCoreInterfaces;
 
 namespace AlriDor {

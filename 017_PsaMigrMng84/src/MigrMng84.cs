@@ -1,5 +1,4 @@
 using BriraTro;
-using ForeignMigratorEngineCore;
 using ForeignMigratorCoreInterfaces;
 using System.Security.Policy;
 

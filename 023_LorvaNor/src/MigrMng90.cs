@@ -1,6 +1,5 @@
 using ForeignMigratorCoreInterfaces;
-using ForeignMigratorEngineCore;
-using WelratixMigrMng86;
+using PsaMigrMng86;
 
 
 namespace LorvaNor

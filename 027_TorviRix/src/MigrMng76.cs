@@ -1,18 +1,5 @@
-using ForeignMigratorCore.Connections;
 using ForeignMigratorCore;
-using ForeignMigratorCore.Config;
-using ForeignMigratorCore.Exceptions;
-using LogMessage;
-using PM76Base;
-using WelratixMigrMng45;
 using WelratixMigrMng75;
-using PMBase;
-using PolicyServices;
-using ForeignMigratorEngineCore;
-using OutputStream;
-using ForeignMigratorCore.DataAccess;
-using ForeignMigratorCoreInterfaces.Jobs;
-using PFCBase;
 
 namespace TorviRix
 {

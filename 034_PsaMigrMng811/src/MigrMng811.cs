@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using ForeignMigratorCoreInterfaces;
-using ForeignMigratorEngineCore;
 
 namespace PsaMigrMng811
 {

@@ -1,12 +1,11 @@
 using ForeignMigratorCoreInterfaces;
-using ForeignMigratorEngineCore;
 
 namespace MibeVik 
 {
 	/// <summary>
 	/// All behaviour is inherited from MigrMng811; nothing is overridden.
 	/// </summary>
-	public class MigrMng82 : WelratixMigrMng811.MigrMng811
+	public class MigrMng82 : PsaMigrMng811.MigrMng811
 	{
 		/// <summary>
 		/// Only the base parameterless constructor runs.
