@@ -1,8 +1,6 @@
 namespace psadump
 {
     using psadumpagent;
-    using psadumpschema;
-    using psa9dumpagent;
     
     /// <summary>
     /// Adds no members; all dump behaviour comes from DumpEnv and its params.

@@ -256,7 +256,7 @@ namespace pmm_back_compat_common
 				foreach (XmlElement domain in domains.ChildNodes)
 				{
 					if (domain.HasAttribute("name"))
-						m_domains.Add(domain.Attributes["name"].Value);
+						AddDomain(domain.Attributes["name"].Value);
 				}
 			}
 
@@ -266,7 +266,7 @@ namespace pmm_back_compat_common
 				foreach (XmlElement client in clients.ChildNodes)
 				{
 					if (client.HasAttribute("name"))
-						m_clients.Add(client.Attributes["name"].Value);
+						AddClient(client.Attributes["name"].Value);
 				}
 			}
 		}

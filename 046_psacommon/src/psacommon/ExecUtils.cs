@@ -208,6 +208,7 @@ namespace psacommon
 			}
 			s1 += Error;
 			res.OutputString = s1;
+			proc.WaitForExit();
 			res.ExitCode = proc.ExitCode;
 			return res;
 		}
