@@ -20,7 +20,6 @@ namespace ASP {
     using Telerik.WebControls;
     using Telerik.WebControls.EditorControls;
     using Telerik.WebControls.EditorDialogControls;
-    using Telerik.WebControls.EditorModules;
     
     /// <summary>
     /// The output is cached for 600 seconds (ten minutes), with one copy per distinct pair of
@@ -191,7 +190,6 @@ namespace __ASP {
     using Telerik.WebControls;
     using Telerik.WebControls.EditorControls;
     using Telerik.WebControls.EditorDialogControls;
-    using Telerik.WebControls.EditorModules;
     
     internal class FastObjectFactory_app_web_aboutdialog_ascx_27f5e1b8 { 
         

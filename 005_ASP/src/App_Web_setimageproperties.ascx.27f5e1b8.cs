@@ -12,10 +12,8 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using TelerikUpload;
 using Telerik.WebControls;
 using Telerik.WebControls.EditorControls;
-using Telerik.WebControls.FileExplorerControls;
 using Telerik.WebControls.EditorDialogControls;
 
 namespace ASP {
@@ -32,9 +30,7 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using TelerikUpload;
     using Telerik.WebControls;
-    using Telerik.WebControls.FileExplorerControls;
     using Telerik.WebControls.EditorControls;
     using Telerik.WebControls.EditorDialogControls;
     
@@ -243,9 +239,7 @@ namespace __ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using TelerikUpload;
     using Telerik.WebControls;
-    using Telerik.WebControls.FileExplorerControls;
     using Telerik.WebControls.EditorControls;
     using Telerik.WebControls.EditorDialogControls;
     

@@ -1,16 +1,16 @@
-&lt;%@ Control Language="C#" AutoEventWireup="false" Inherits="Telerik.WebControls.EditorControls.TemplatePreviewer" %&gt;
-&lt;table cellpadding="0" cellspacing="0" border="0"&gt;
-	&lt;tr&gt;
-		&lt;td height="23px"&gt;&amp;nbsp;&lt;/td&gt;
-	&lt;/tr&gt;
-	&lt;tr&gt;
-		&lt;td&gt;
-			&lt;div class="PreviewAreaHolder"&gt;
-				&lt;iframe style="width:100%;height:98%;margin:0px;" id="&lt;%=this.ID%&gt;_previewArea" src="javascript:''"&gt;&lt;/iframe&gt;
-			&lt;/div&gt;
-		&lt;/td&gt;
-	&lt;/tr&gt;
-&lt;/table&gt;
-&lt;script language="javascript"&gt;
-	var &lt;%=this.ID%&gt; = new TemplatePreviewer('&lt;%=this.ID%&gt;');
-&lt;/script&gt;
+<%@ Control Language="C#" AutoEventWireup="false" Inherits="Telerik.WebControls.EditorControls.TemplatePreviewer" %>
+<table cellpadding="0" cellspacing="0" border="0">
+	<tr>
+		<td height="23px">&nbsp;</td>
+	</tr>
+	<tr>
+		<td>
+			<div class="PreviewAreaHolder">
+				<iframe style="width:100%;height:98%;margin:0px;" id="<%=this.ID%>_previewArea" src="javascript:''"></iframe>
+			</div>
+		</td>
+	</tr>
+</table>
+<script language="javascript">
+	var <%=this.ID%> = new TemplatePreviewer('<%=this.ID%>');
+</script>

@@ -1,11 +1,11 @@
 namespace ASP {
     using System.Web.UI;
     using System.Web.UI.WebControls;
-    using SiteBuilder.WebControls;
+    using ValneRex.SiteBuilder.Web.UI.WebControls;
     using Telerik.WebControls;
     using System.Web;
     using System.Xml.XPath;
-    using SiteBuilder.Modules.WebControls;
+    using ValneRex.SiteBuilder.Modules.WebControls;
     
     
     public partial class Vista : System.Web.UI.PageTheme {

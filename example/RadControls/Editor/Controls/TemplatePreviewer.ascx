@@ -1,0 +1,1 @@
+../../../../011_RadControlsEditorControls/src/TemplatePreviewer.ascx
