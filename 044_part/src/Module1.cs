@@ -33,72 +33,72 @@ internal unsafe partial class Module1
     [global::System.Runtime.CompilerServices.FixedAddressValueType]
     internal static delegate* <void>* __onexitend_app_domain;
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.NarrowString* NarrowStringCtor(global::std.NarrowString* self);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void NarrowStringDtor(global::std.NarrowString* self);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.NarrowString* NarrowStringAssign(global::std.NarrowString* self, sbyte* text);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern sbyte* NarrowStringCStr(global::std.NarrowString* self);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.WideString* WideStringCtor(global::std.WideString* self);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.WideString* WideStringCtor(global::std.WideString* self, char* text);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.WideString* WideStringCtor(global::std.WideString* self, global::std.WideString* other);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void WideStringDtor(global::std.WideString* self);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.WideString* WideStringAssign(global::std.WideString* self, global::std.WideString* other);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.WideString* WideStringAssign(global::std.WideString* self, char* text);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern char* WideStringCStr(global::std.WideString* self);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern uint WideStringLength(global::std.WideString* self);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("libc", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern uint wcstombs(sbyte* destination, char* source, uint maxCount);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("libc", EntryPoint = "mktime", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern long _mktime64(tm* _TM);
@@ -107,118 +107,118 @@ internal unsafe partial class Module1
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     public static extern void* OperatorNew(uint size);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.exception* ExceptionCtor(global::std.exception* self, global::std.exception* other);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void _CxxThrowException(void* pExceptionObject, _s__ThrowInfo* _ThrowInfo);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void DeleteBlock(void* ptr);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void delete(void* ptr);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void ExceptionDtor(global::std.exception* self);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.exception* ExceptionCtor(global::std.exception* self, sbyte** _Message);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.WideString* WideStringErase(global::std.WideString* self, uint offset, uint count);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern char* WideStringAt(global::std.WideString* self, uint offset);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern uint WideStringFind(global::std.WideString* self, global::std.WideString* _Right, uint _Roff);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.WideString* WideStringAssignRange(global::std.WideString* self, global::std.WideString* _Right, uint _Roff, uint _Count);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.WideString* WideStringConcat(global::std.WideString* result, global::std.WideString* left, global::std.WideString* right);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern global::std.WideString* WideStringConcat(global::std.WideString* result, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U2)] char left, global::std.WideString* right);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("libc", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void* malloc(uint size);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void __CxxUnregisterExceptionObject(void* exceptionObject, int caught);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern int __CxxQueryExceptionSize();
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern int __CxxDetectRethrow(void* exceptionPointers);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern int __CxxRegisterExceptionObject(void* exceptionPointers, void* storage);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern int __CxxExceptionFilter(void* exceptionPointers, void* type, int flags, void* storage);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("libc", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void free(void* block);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcp90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     public static extern bool WideStringEmpty(global::std.WideString* self);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("libc", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void* memset(void* destination, int value, uint count);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("kernel32.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void Sleep(uint dwMilliseconds);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("libc", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern uint wcslen(char* _Str);
@@ -227,7 +227,7 @@ internal unsafe partial class Module1
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     public static extern void* _getFiberPtrId();
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void _amsg_exit(int errorNumber);
@@ -236,57 +236,57 @@ internal unsafe partial class Module1
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     public static extern void __security_init_cookie();
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcm90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void ThrowModuleLoadException(string message, global::System.Exception innerException);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcm90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void ThrowModuleLoadException(string message);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcm90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void HandleModuleFailure();
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcm90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void ThrowNestedModuleLoadException(global::System.Exception innerException, global::System.Exception nestedException);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcm90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void RegisterModuleUninitializer(global::System.EventHandler handler);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void _cexit();
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* exceptionPointers);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void terminate();
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void* _encode_pointer(void* pointer);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void* _decode_pointer(void* pointer);
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr90.dll", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, PreserveSig = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     public static extern void* _encoded_null();
