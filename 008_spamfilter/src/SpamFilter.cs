@@ -54,6 +54,7 @@ namespace spamfilter
 			m_TrustedNetworks     = (IUniqueStringCollection) orig.m_TrustedNetworks.Clone();
 			
 			m_ReportText  = orig.m_ReportText;
+			m_MaxSpamSize = orig.m_MaxSpamSize;
 		}
 		
 		public abstract ISpamFilterMailnames MailMames

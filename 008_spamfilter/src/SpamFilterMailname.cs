@@ -25,7 +25,7 @@ namespace spamfilter
 		protected IUniqueStringCollection m_UnWhiteList = new UniqueStringCollection();
 		protected IUniqueStringCollection m_UnBlackList = new UniqueStringCollection();
 		protected string                  m_ReportText;
-		protected Guid   m_Guid = new Guid();
+		protected Guid   m_Guid = Guid.NewGuid();
 		
 		protected IUniqueStringCollection m_Languages = new UniqueStringCollection();
 		protected IUniqueStringCollection m_Locales   = new UniqueStringCollection();
@@ -51,6 +51,7 @@ namespace spamfilter
 			m_Name                 = orig.m_Name;
 			m_Sensitivity          = orig.m_Sensitivity;
 			m_ModifyHeader         = orig.m_ModifyHeader;
+			m_ReportText           = orig.m_ReportText;
 			
 			m_WhiteList   = (IUniqueStringCollection) orig.m_WhiteList.Clone();
 			m_BlackList   = (IUniqueStringCollection) orig.m_BlackList.Clone();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Globalization;
 using psainterfaces.Base;
 using psainterfaces.Devices.Mail.SpamFilter;
 using psacommon;
@@ -21,9 +22,9 @@ namespace SpamAssassin
             {
                 try
                 {
-                    // float.Parse uses the current culture, so a value such as "4.5" may fail on a
-                    // machine with a comma decimal separator and leave the default of 5.
-                    m_Sensitivity = float.Parse( cfg.required_hits );
+                    // SpamAssassin writes a dot as the decimal separator, whatever the machine's
+                    // culture is.
+                    m_Sensitivity = float.Parse( cfg.required_hits, CultureInfo.InvariantCulture );
                 }
                 catch
                 {

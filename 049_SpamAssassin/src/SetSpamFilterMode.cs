@@ -169,8 +169,8 @@ namespace SpamAssassin
     }
 
     /// <summary>
-    /// The stored start flag is not read: BeforePhase restarts the daemon whatever value was
-    /// passed.
+    /// Starts the daemon by restarting it; spamd's event offers no stop, so a false flag leaves it
+    /// as it is.
     /// </summary>
     internal class StartSpamFilter : psainterfaces.Base.ITransactionItem
     {
@@ -192,6 +192,8 @@ namespace SpamAssassin
 
         public void BeforePhase(psainterfaces.Base.ITransaction transaction, psainterfaces.Base.TransactionPhase phase)
         {
+            if (!m_bStart)
+                return;
             Debug.WriteLine(DateTime.Now.ToLongTimeString() + " Restarting spamd.");
             Spamd.Restart();
         }

@@ -71,7 +71,7 @@ namespace SpamAssassin
 				conf.subject_tag = m_newSf.ModifyHeader;
 			}
 			// Sensitivity becomes the required hits score as text, so 5 is written as "5".
-			conf.required_hits = m_newSf.Sensitivity.ToString();
+			conf.required_hits = m_newSf.Sensitivity.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
 			foreach (string l in m_newSf.Languages)
 			{

@@ -39,7 +39,7 @@ namespace SpamAssassin
 				conf.rewrite_subject = "1";
 				conf.subject_tag = m_mailName.ModifyHeader;
 			}
-			conf.required_hits = m_mailName.Sensitivity.ToString();
+			conf.required_hits = m_mailName.Sensitivity.ToString(System.Globalization.CultureInfo.InvariantCulture);
 			conf.report = m_mailName.ReportText;
 			conf.saveFile(m_fileName);
 		}
