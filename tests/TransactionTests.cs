@@ -102,6 +102,18 @@ public class TransactionTests
 	}
 
 	[Fact]
+	public void ACopyAboveLevelZeroRunsOnceThoughItsUndoLandsBeforeIt()
+	{
+		string src = Path.GetTempFileName(), dest = src + ".copy";
+		Transaction trans = new Transaction();
+		new CopyFileTransactionItem(trans, src, dest, false, TransactionPhase.execution, Levels.Last);
+		trans.Commit();
+		Assert.True(File.Exists(dest));
+		File.Delete(src);
+		File.Delete(dest);
+	}
+
+	[Fact]
 	public void FactoriesCreateByNameAndTheTransactionTracksOldCopies()
 	{
 		Transaction trans = new Transaction();

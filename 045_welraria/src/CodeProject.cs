@@ -112,7 +112,8 @@ namespace welraria
 		{
 			// Count is re-read on every pass, so an item added during a phase (for example the
 			// rollback delete registered by a file copy) is also visited in this same pass if it
-			// lands after the current index.
+			// lands after the current item. One that lands before it shifts it forward, so the
+			// index moves on to where the current item now stands, and it runs once.
 			for (int i=0; i<m_data.Count; i++)
 			{
 				TransactionGroupItem	item=(TransactionGroupItem)m_data[i];
@@ -120,6 +121,7 @@ namespace welraria
 				if (item.phase == phase)
 				{
 					item.item.BeforePhase(transaction, phase);
+					i = Math.Max(i, m_data.IndexOf(item));
 				}
 			}
 		}
@@ -133,6 +135,7 @@ namespace welraria
 				if (item.phase == phase)
 				{
 					item.item.AfterPhase(transaction, phase);
+					i = Math.Max(i, m_data.IndexOf(item));
 				}
 			}
 		}
@@ -149,6 +152,7 @@ namespace welraria
 					{
 						item.item.BeforePhase(transaction, phase);
 					} catch (Exception) {if (enableException) throw;}
+					i = Math.Max(i, m_data.IndexOf(item));
 				}
 			}
 		}
@@ -165,6 +169,7 @@ namespace welraria
 					{
 						item.item.AfterPhase(transaction, phase);
 					} catch (Exception) {if (enableException) throw;}
+					i = Math.Max(i, m_data.IndexOf(item));
 				}
 			}
 		}
