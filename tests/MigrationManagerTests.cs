@@ -48,14 +48,38 @@ public class MigrationManagerTests
 		}
 	}
 
+	// A copy of the program whose .config has the Port setting replaced by the given text.
+	static string CopyWithPortSetting(string setting)
+	{
+		string dir = Sandbox.NewFolder();
+		foreach (string file in Directory.GetFiles(programDir, "*", SearchOption.AllDirectories))
+		{
+			string copy = Path.Combine(dir, file.Substring(programDir.Length).TrimStart(Path.DirectorySeparatorChar));
+			Directory.CreateDirectory(Path.GetDirectoryName(copy));
+			File.Copy(file, copy);
+		}
+		string config = Path.Combine(dir, "migrmng.exe.config");
+		File.WriteAllText(config, File.ReadAllText(config).Replace("<add key=\"Port\" value=\"9820\" />", setting));
+		return dir;
+	}
+
+	[Fact]
+	public void TheHostSettingNamesTheHostOfThePublishedUri()
+	{
+		string dir = CopyWithPortSetting("<add key=\"Port\" value=\"9821\" /><add key=\"Host\" value=\"127.0.0.1\" />");
+		using (Process migrmng = Start(dir))
+		{
+			Assert.Equal("The migration manager is published at tcp://127.0.0.1:9821/MigrationManager; press Enter to stop it.", migrmng.StandardOutput.ReadLine());
+			migrmng.StandardInput.WriteLine();
+			migrmng.WaitForExit();
+		}
+		Directory.Delete(dir, true);
+	}
+
 	[Fact]
 	public void WithoutThePortSettingMigrmngEndsWithItsError()
 	{
-		string dir = Sandbox.NewFolder();
-		foreach (string file in Directory.GetFiles(programDir))
-			File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
-		string config = Path.Combine(dir, "migrmng.exe.config");
-		File.WriteAllText(config, File.ReadAllText(config).Replace("<add key=\"Port\" value=\"9820\" />", ""));
+		string dir = CopyWithPortSetting("");
 		using (Process migrmng = Start(dir))
 		{
 			string error = migrmng.StandardError.ReadToEnd();

@@ -1,6 +1,7 @@
 using System;
 using System.Management;
 using System.Diagnostics;
+using ForeignMigratorCore;
 
 namespace migrmng
 {
@@ -14,13 +15,16 @@ namespace migrmng
         private static string getArgsByProcessId(int Id)
         {
             string args = "";
-            ManagementObjectSearcher processSearcher = new ManagementObjectSearcher(string.Format("SELECT * FROM Win32_Process WHERE ProcessID={0}", Id.ToString()));
-            ManagementObjectCollection processList = processSearcher.Get();
-            foreach (ManagementObject obj in processList)
+            using (ManagementObjectSearcher processSearcher = new ManagementObjectSearcher(string.Format("SELECT * FROM Win32_Process WHERE ProcessID={0}", Id.ToString())))
+            using (ManagementObjectCollection processList = processSearcher.Get())
             {
-                // ProcessID is unique, so at most one row returns; if none does, an empty string
-                // is returned.
-                args = obj["CommandLine"].ToString();
+                foreach (ManagementObject obj in processList)
+                {
+                    // ProcessID is unique, so at most one row returns; if none does, or the command
+                    // line can't be read (another account's process), an empty string is returned.
+                    args = Convert.ToString(obj["CommandLine"]);
+                    obj.Dispose();
+                }
             }
             return args;
         }
@@ -39,24 +43,28 @@ namespace migrmng
                     // Skips this process so it never kills itself.
                     if (p.Id != current.Id)
                     {
-                        string args = getArgsByProcessId(p.Id);
                         try
                         {
+                            string args = getArgsByProcessId(p.Id);
                             // Killing a process that has already exited throws
-                            // InvalidOperationException, which is ignored so the remaining
-                            // processes are still handled.
+                            // InvalidOperationException, which is ignored; any other failure is
+                            // reported, and the remaining processes are still handled.
                             p.Kill();
                         }
                         catch (InvalidOperationException)
                         {
                         }
+                        catch (System.Exception ex)
+                        {
+                            Msc.HandleException(ex, true, false);
+                        }
                     }
                 }
 
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-
+                Msc.HandleException(ex, true, false);
             }
         }
 

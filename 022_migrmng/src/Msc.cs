@@ -20,6 +20,9 @@ namespace migrmng
                 // invalid setting throws and reaches the handler below.
                 b.Port = ushort.Parse(ConfigurationSettings.AppSettings[m_portSettingName]);
                 b.Path = ConfigurationSettings.AppSettings[m_objectUriSettingName];
+                // Without a Host setting the URI keeps UriBuilder's localhost.
+                if (ConfigurationSettings.AppSettings[m_hostSettingName] != null)
+                    b.Host = ConfigurationSettings.AppSettings[m_hostSettingName];
                 // The channel type setting becomes the URI scheme, so it must be a valid scheme
                 // name.
                 b.Scheme = ConfigurationSettings.AppSettings[m_channelTypeSettingName];
@@ -88,6 +91,7 @@ namespace migrmng
                         System.Console.Write(processedOut);
                         FileLog.AddLog(string.Format("output to console:\n{0}", processedOut));
                     }
+                    m_sbOut.Length = 0;
 
                     // Stays active if an exception occurs above, so a later call can try again.
                     m_isActive = false;
