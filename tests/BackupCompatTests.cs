@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Threading.Tasks;
 using pmm_back_compat_common;
 using psacommon;
 using Xunit;
@@ -70,6 +71,40 @@ public class BackupCompatTests : IDisposable
 		SetDumpsRootDir(null);
 		PmmCliException failed = Assert.Throws<PmmCliException>(() => backup.GetBackupTaskDescription());
 		Assert.Equal(PmmCliExceptionCode.RAS_EXECUTION_ERROR, failed.Code);
+	}
+
+	static ExecUtils.ExecResult Within(Func<ExecUtils.ExecResult> run)
+	{
+		Task<ExecUtils.ExecResult> task = Task.Run(run);
+		Assert.True(task.Wait(60000), "the utility did not end");
+		return task.Result;
+	}
+
+	[Fact]
+	public void UtilitiesGetTheirInputAndGiveTheirWholeOutputInUtf8()
+	{
+		string text = Path.Combine(root, "text.txt"), noise = Path.Combine(root, "noise.sh");
+		File.WriteAllText(text, "Grüße");
+		File.WriteAllText(Path.Combine(root, "big.txt"), new string('x', 200000));
+		File.WriteAllText(noise, "cat '" + Path.Combine(root, "big.txt") + "' >&2\necho done\n");
+
+		// A console that is not UTF-8 does not change what a UTF-8 utility's output reads as.
+		Encoding console = Console.OutputEncoding;
+		Console.OutputEncoding = Encoding.GetEncoding("iso-8859-1");
+		try
+		{
+			Assert.Equal("Grüße", ExecUtils.execUtil("cat", text));
+		}
+		finally
+		{
+			Console.OutputEncoding = console;
+		}
+		Assert.Equal("Grüße", Within(() => ExecUtils.execExtUtil("cat", "", "Grüße", null, true, null)).OutputString);
+
+		// The utility fills the error pipe before it writes its output.
+		ExecUtils.ExecResult result = Within(() => ExecUtils.execExtUtil("sh", noise));
+		Assert.Equal(0, result.ExitCode);
+		Assert.Equal("done\n" + Environment.NewLine + "-----" + Environment.NewLine + new string('x', 200000), result.OutputString);
 	}
 
 	[Fact]

@@ -3,6 +3,7 @@ using System.Text;
 using System.Collections;
 using System.Diagnostics;
 using System.IO;
+using System.Threading.Tasks;
 
 namespace psacommon
 {
@@ -118,13 +119,9 @@ namespace psacommon
 			return execExtUtil(utilName, Arguments, inputString, envs, false);
 		}
 
-		/// <summary>
-		/// The utf8Utility flag is not passed on here, so this overload always runs in non-UTF-8
-		/// mode.
-		/// </summary>
 		public static ExecResult execExtUtil (string utilName, string Arguments, string inputString, Hashtable envs, bool utf8Utility)
 		{
-			return execExtUtil(utilName, Arguments, inputString, envs, false, null);
+			return execExtUtil(utilName, Arguments, inputString, envs, utf8Utility, null);
 		}
 
 		/// <summary>
@@ -174,6 +171,7 @@ namespace psacommon
 					System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
 					Byte[] data = encoding.GetBytes(inputString);
 					proc.StandardInput.BaseStream.Write(data, 0, data.Length);
+					proc.StandardInput.Close();
 				}
 				else
 				{
@@ -185,16 +183,19 @@ namespace psacommon
 			ExecResult res = new ExecResult();
 			string Output = string.Empty;
 			string Error = string.Empty;
+			// stderr is read on its own while stdout is read to the end, so that neither pipe fills
+			// up and blocks the utility.
 			if (utf8Utility)
 				{
+				Task<string> errorReader = Task.Run(() => GetReaderString(proc.StandardError));
 				Output = GetReaderString(proc.StandardOutput);
-				Error = GetReaderString(proc.StandardError);
+				Error = errorReader.Result;
 				}
 			else
 				{
-				// stdout is read to the end before stderr is read.
+				Task<string> errorReader = proc.StandardError.ReadToEndAsync();
 				Output = proc.StandardOutput.ReadToEnd();
-				Error = proc.StandardError.ReadToEnd();
+				Error = errorReader.Result;
 				}
 			string s1 = Output;
 			// A separator line is added only when both streams have text beyond whitespace.
@@ -210,6 +211,7 @@ namespace psacommon
 			res.OutputString = s1;
 			proc.WaitForExit();
 			res.ExitCode = proc.ExitCode;
+			proc.Close();
 			return res;
 		}
 
