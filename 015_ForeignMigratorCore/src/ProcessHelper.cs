@@ -22,15 +22,17 @@ namespace ForeignMigratorCore
 
             try
             {
-                Process process = prepareProcess( fileName, args, true, true);
-                process.Start();
-                Task<string> stdErrReader = process.StandardError.ReadToEndAsync();
-                stdOut = process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
+                using (Process process = prepareProcess( fileName, args, true, true))
+                {
+                    process.Start();
+                    Task<string> stdErrReader = process.StandardError.ReadToEndAsync();
+                    stdOut = process.StandardOutput.ReadToEnd();
+                    process.WaitForExit();
 
-                exitCode = process.ExitCode;
-                // Safe to block on the task here: the process has exited and stdout is drained.
-                stdErr = stdErrReader.Result;
+                    exitCode = process.ExitCode;
+                    // Safe to block on the task here: the process has exited and stdout is drained.
+                    stdErr = stdErrReader.Result;
+                }
             }
             catch (Exception ex)
             {

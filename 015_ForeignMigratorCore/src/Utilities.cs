@@ -79,7 +79,7 @@ namespace ForeignMigratorCore
 			{
 				if (throwOnError)
 				{
-					throw new ArgumentException(":Cannot load '{0}' assembly.", tokens[1]);
+					throw new ArgumentException(string.Format(":Cannot load '{0}' assembly.", tokens[1]));
 				}
 			}
 

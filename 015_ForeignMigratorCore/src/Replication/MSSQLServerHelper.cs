@@ -91,6 +91,7 @@ namespace ForeignMigratorCore.Replication
 					// name above.
 					sqlTopPath = @"SOFTWARE\Microsoft\Microsoft SQL Server\" + instanceCode;
 				}
+				registryKey.Close();
 			}
 
 			registryKey = Registry.LocalMachine.OpenSubKey(
@@ -100,6 +101,7 @@ namespace ForeignMigratorCore.Replication
 			{
 				sqlDataPath = (string)registryKey.GetValue(@"DefaultData");
 				sqlLogPath = (string)registryKey.GetValue(@"DefaultLog");
+				registryKey.Close();
 			}
 
 			// The Setup root is only a fallback, used for whichever of the two folders the
@@ -112,6 +114,7 @@ namespace ForeignMigratorCore.Replication
 				if (registryKey != null)
 				{
 					string sqlDataRoot = (string)registryKey.GetValue(@"SQLDataRoot");
+					registryKey.Close();
 
 					if (sqlDataRoot != null)
 					{
