@@ -488,6 +488,8 @@ internal unsafe partial class Module1
                         System.IntPtr itemsBlock = System.Runtime.InteropServices.Marshal.AllocHGlobal(count * 4);
                         CFtp7SessionInfo** items = (CFtp7SessionInfo**)itemsBlock.ToPointer();
                         memset((void*)items, 0, (uint)(count * 4));
+                        *(int*)((byte*)result + 4) = count;
+                        *(int*)((byte*)result + 8) = (int)items;
                         int index = 0;
 
                         // Stops at the count read earlier even if the enumerator yields more. If
@@ -506,9 +508,7 @@ internal unsafe partial class Module1
                             index = index + 1;
                         }
 
-                        *(int*)((byte*)result + 4) = count;
                         *(int*)result = (int)CInternalUtils.MarshalToCharArray(new string(tName));
-                        *(int*)((byte*)result + 8) = (int)items;
                     }
 
                     // Set only after every field is written, so an exception anywhere above makes
@@ -517,9 +517,9 @@ internal unsafe partial class Module1
                 }
                 finally
                 {
-                    // The header fields are written only after the loop finishes, so a failure
-                    // mid-loop leaves the items pointer at offset 8 still zero. HGlobalFreeArray
-                    // therefore cannot reach the item blocks already allocated.
+                    // The count and items pointer are in the header before the loop starts, so
+                    // after a failure mid-loop HGlobalFreeArray reaches the item blocks already
+                    // allocated; the slots not yet filled are null and skipped.
                     if (!completed && result != null)
                     {
                         CInternalUtils.HGlobalFreeArray(result);
@@ -651,6 +651,8 @@ internal unsafe partial class Module1
                         System.IntPtr itemsBlock = System.Runtime.InteropServices.Marshal.AllocHGlobal(count * 4);
                         CHandlerMap** items = (CHandlerMap**)itemsBlock.ToPointer();
                         memset((void*)items, 0, (uint)(count * 4));
+                        *(int*)((byte*)result + 4) = count;
+                        *(int*)((byte*)result + 8) = (int)items;
                         int index = 0;
 
                         while (index < count && enumerator.MoveNext())
@@ -663,9 +665,7 @@ internal unsafe partial class Module1
                             index = index + 1;
                         }
 
-                        *(int*)((byte*)result + 4) = count;
                         *(int*)result = (int)CInternalUtils.MarshalToCharArray(new string(tName));
-                        *(int*)((byte*)result + 8) = (int)items;
                     }
 
                     completed = true;
@@ -711,6 +711,8 @@ internal unsafe partial class Module1
                         System.IntPtr itemsBlock = System.Runtime.InteropServices.Marshal.AllocHGlobal(count * 4);
                         CHttpError** items = (CHttpError**)itemsBlock.ToPointer();
                         memset((void*)items, 0, (uint)(count * 4));
+                        *(int*)((byte*)result + 4) = count;
+                        *(int*)((byte*)result + 8) = (int)items;
                         int index = 0;
 
                         while (index < count && enumerator.MoveNext())
@@ -723,9 +725,7 @@ internal unsafe partial class Module1
                             index = index + 1;
                         }
 
-                        *(int*)((byte*)result + 4) = count;
                         *(int*)result = (int)CInternalUtils.MarshalToCharArray(new string(tName));
-                        *(int*)((byte*)result + 8) = (int)items;
                     }
 
                     completed = true;
@@ -854,6 +854,8 @@ internal unsafe partial class Module1
                         System.IntPtr itemsBlock = System.Runtime.InteropServices.Marshal.AllocHGlobal(count * 4);
                         CRestriction** items = (CRestriction**)itemsBlock.ToPointer();
                         memset((void*)items, 0, (uint)(count * 4));
+                        *(int*)((byte*)result + 4) = count;
+                        *(int*)((byte*)result + 8) = (int)items;
                         int index = 0;
 
                         while (index < count && enumerator.MoveNext())
@@ -866,9 +868,7 @@ internal unsafe partial class Module1
                             index = index + 1;
                         }
 
-                        *(int*)((byte*)result + 4) = count;
                         *(int*)result = (int)CInternalUtils.MarshalToCharArray(new string(tName));
-                        *(int*)((byte*)result + 8) = (int)items;
                     }
 
                     completed = true;
@@ -945,6 +945,8 @@ internal unsafe partial class Module1
                 System.IntPtr itemsBlock = System.Runtime.InteropServices.Marshal.AllocHGlobal(count * 4);
                 CFtpSiteInfo** items = (CFtpSiteInfo**)itemsBlock.ToPointer();
                 memset((void*)items, 0, (uint)(count * 4));
+                *(int*)((byte*)result + 4) = count;
+                *(int*)((byte*)result + 8) = (int)items;
 
                 // No enumerator is involved, so all count slots are always filled unless an
                 // element fails to marshal.
@@ -955,9 +957,7 @@ internal unsafe partial class Module1
                     items[index] = (CFtpSiteInfo*)item.ToPointer();
                 }
 
-                *(int*)((byte*)result + 4) = count;
                 *(int*)result = (int)CInternalUtils.MarshalToCharArray(new string(tName));
-                *(int*)((byte*)result + 8) = (int)items;
             }
 
             completed = true;
