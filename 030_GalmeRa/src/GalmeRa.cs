@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Diagnostics;
 using System.ServiceProcess;
 using System.Net.Sockets;
 using System.Xml;
@@ -45,7 +46,8 @@ namespace GalmeRa
             // Throws if the "components" section is absent, since GetConfig then yields null and
             // the loop cannot enumerate it.
             ArrayList components = (ArrayList)ConfigurationSettings.GetConfig("components");
-            // A component whose Attach throws is dropped silently and never kept in m_components.
+            // A component whose Attach throws is dropped, never kept in m_components, and its error
+            // goes to the service's event log.
             foreach (IZalnotorComponent component in components)
             {
                 try
@@ -53,8 +55,9 @@ namespace GalmeRa
                     component.Attach(this);
                     m_components.Add(component);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    EventLog.WriteEntry("GalmeRa", component.GetType() + " is not attached: " + ex, EventLogEntryType.Error);
                 }
             }
         }
@@ -164,13 +167,15 @@ namespace GalmeRa
                     try
                     {
                         // A missing type attribute, an unresolvable type name, or a type not
-                        // implementing IZalnotorComponent drops that entry silently.
+                        // implementing IZalnotorComponent drops that entry, and the error goes to
+                        // the service's event log.
                         object newObj = Activator.CreateInstance(Type.GetType(componentNode.Attributes["type"].Value));
                         IZalnotorComponent component = (IZalnotorComponent)newObj;
                         components.Add(component);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        EventLog.WriteEntry("GalmeRa", componentNode.OuterXml + " is not loaded: " + ex, EventLogEntryType.Error);
                     }
                 }
             }
