@@ -137,19 +137,18 @@ namespace SimpleProvHelper
                     // A plain suffix match, so a name already ending in the zone text is left
                     // alone. Example: "5" in zone "1.168.192.in-addr.arpa" becomes
                     // "5.1.168.192.in-addr.arpa".
-                    if (!RecordName.EndsWith(this.Name))
+                    if (RecordName != "@" && !RecordName.EndsWith(this.Name))
                         NewName += "." + this.Name;
                     break;
                 case "SRV":
                     // Trailing dots are stripped before joining. Example: "_sip._tcp." in
                     // "example.com" becomes "_sip._tcp.example.com".
-                    if (!RecordName.EndsWith(this.Name))
+                    if (RecordName != "@" && !RecordName.EndsWith(this.Name))
                         NewName = RecordName.TrimEnd('.') + "." + this.Name;
                     break;
             }
 
-            // This runs after the switch, so for PTR and SRV an "@" has already been turned into
-            // "@.zone". Only other types map "@" to the bare zone name.
+            // The switch leaves "@" alone, so for every type it becomes the bare zone name.
             if (NewName == "@")
                 NewName = this.Name;
 
