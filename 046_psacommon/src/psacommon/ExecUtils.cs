@@ -171,13 +171,12 @@ namespace psacommon
 					System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
 					Byte[] data = encoding.GetBytes(inputString);
 					proc.StandardInput.BaseStream.Write(data, 0, data.Length);
-					proc.StandardInput.Close();
 				}
 				else
 				{
 					proc.StandardInput.Write(inputString);
-					proc.StandardInput.Close();
 				}
+				proc.StandardInput.Close();
 			}
 
 			ExecResult res = new ExecResult();
