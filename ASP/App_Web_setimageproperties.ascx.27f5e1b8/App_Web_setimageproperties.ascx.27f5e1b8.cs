@@ -1,21 +1,3 @@
-using System;
-using System.Collections;
-using System.ComponentModel;
-using System.Drawing;
-using System.Web;
-using System.Diagnostics;
-using System.Web.Profile;
-using System.Resources;
-using System.Security.Principal;
-using System.Web.Security;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
-using Telerik.WebControls;
-using Telerik.WebControls.EditorControls;
-using Telerik.WebControls.EditorDialogControls;
-
 namespace ASP {
     using System;
     using System.Collections;
