@@ -1,1 +1,1 @@
-../../../../011_RadControlsEditorControls/src/TemplatePreviewer.ascx
+../../../../RadControls/Editor/Controls/TemplatePreviewer.ascx
