@@ -41,9 +41,8 @@ namespace ForeignMigratorCore
 				// Each label is 1 to 63 characters, starts and ends with a letter or digit, and at
 				// least two labels are required, so "host" fails while "a.b" passes. The total
 				// length of 255 is not checked.
-				bool result = System.Text.RegularExpressions.Regex.IsMatch(domainName,
+				return System.Text.RegularExpressions.Regex.IsMatch(domainName,
 					@"^[A-Za-z0-9]([A-Za-z0-9\-]{0,61}[A-Za-z0-9])?(\.[A-Za-z0-9]([A-Za-z0-9\-]{0,61}[A-Za-z0-9])?){1,}$");
-				return result;
 			}
 			catch(Exception ex)
 			{
@@ -88,11 +87,8 @@ namespace ForeignMigratorCore
 				// Without '@' the whole input is checked as a local part. The local part starts
 				// with a word character or hyphen, and its dots must each be followed by at least
 				// one word, plus or hyphen character, so "A..a" and "A." fail.
-				bool result = System.Text.RegularExpressions.Regex.IsMatch(emailName,
+				return System.Text.RegularExpressions.Regex.IsMatch(emailName,
 					@"^[\w\-][\w\+\-]*(\.[\w\+\-]+)*$");
-				
-					
-				return result;
 			}
 			catch(Exception ex)
 			{
@@ -126,9 +122,8 @@ namespace ForeignMigratorCore
 				// Requires an '@' with a final part of 2 to 4 letters or 1 to 3 digits, so a
 				// top-level domain longer than four letters fails. A bracketed numeric form is
 				// also accepted.
-				bool result = System.Text.RegularExpressions.Regex.IsMatch(email,
+				return System.Text.RegularExpressions.Regex.IsMatch(email,
 					@"^([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$");
-				return result;
 			}
 			catch(Exception ex)
 			{

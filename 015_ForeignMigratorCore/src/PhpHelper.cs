@@ -67,7 +67,7 @@ namespace ForeignMigratorCore
             FileVersionInfo fileInfo = FileVersionInfo.GetVersionInfo(phpDllPath);
 
             // A missing product version falls back to guessing from the file name.
-            if (fileInfo.ProductVersion == null || fileInfo.ProductVersion == null)
+            if (fileInfo.ProductVersion == null)
             {
                 return getPHPVersionFromDLLName(Path.GetFileName(phpDllPath));
             }

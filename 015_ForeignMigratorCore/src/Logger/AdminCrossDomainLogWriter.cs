@@ -37,10 +37,9 @@ namespace ForeignMigratorCore.Logger
 			string message, string details)
 		{
 			// Write only log level "Admin".
-			bool result = (level == LogLevel.Admin);
 			// Exact opposite of the trace writer's filter: only Admin messages pass, and each
 			// message goes to exactly one of the two writers.
-			return result;
+			return level == LogLevel.Admin;
 		}
 	}
 }

@@ -38,10 +38,9 @@ namespace ForeignMigratorCore.Logger
 			DateTime date, string message, string details)
 		{
 			// Do not write to trace window log level "Admin".
-			bool result = (level != LogLevel.Admin);
 			// Every level except Admin reaches the trace window, so the admin writer and this one
 			// split messages without overlap.
-			return result;
+			return level != LogLevel.Admin;
 		}
 	}
 }
