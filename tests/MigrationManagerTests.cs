@@ -10,7 +10,7 @@ using Xunit;
 
 public class MigrationManagerTests
 {
-	static readonly string programDir = AppDomain.CurrentDomain.BaseDirectory.Replace(Path.DirectorySeparatorChar + "tests" + Path.DirectorySeparatorChar, Path.DirectorySeparatorChar + "022_migrmng" + Path.DirectorySeparatorChar);
+	static readonly string programDir = AppDomain.CurrentDomain.BaseDirectory.Replace(Path.DirectorySeparatorChar + "tests" + Path.DirectorySeparatorChar, Path.DirectorySeparatorChar + "migrmng" + Path.DirectorySeparatorChar);
 
 	static Process Start(string dir)
 	{
