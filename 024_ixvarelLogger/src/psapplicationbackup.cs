@@ -29,7 +29,7 @@ namespace ForeignMigratorCore.Logger
             {
                 try
                 {
-                    if (!System.IO.File.Exists((name)))
+                    if (!System.IO.File.Exists(name))
                     {
                         System.IO.File.Create(name).Close();
                         System.IO.FileInfo oFileInfo = new System.IO.FileInfo(name);
@@ -38,8 +38,7 @@ namespace ForeignMigratorCore.Logger
                     // Append mode always writes at the end, and FileShare.Read lets others read
                     // the log while it is open.
                     System.IO.FileStream oFileStream = new System.IO.FileStream(name, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.Read);
-                    System.IO.StreamWriter oFileWriterStream = new System.IO.StreamWriter(oFileStream);
-                    return oFileWriterStream;
+                    return new System.IO.StreamWriter(oFileStream);
                 }
                 catch (System.IO.IOException)
                 {
