@@ -16,7 +16,7 @@ namespace ASP {
     ///_6_RadControls_Editor_Dialogs_MozillaPasteHelperDlg_ascx 는(은) MozillaPasteHelperDlg.ascx에 대해 
     ///생성된 ASP.NET 페이지 클래스입니다.
     /// </summary>
-    [System.Web.UI.PartialCaching(600, "Language;SkinPath", (string)null, (string)null, (string)null, false)]
+    [System.Web.UI.PartialCaching(600, "Language;SkinPath", null, null, null, false)]
     public class radcontrols_editor_dialogs_mozillapastehelperdlg_ascx : Telerik.WebControls.EditorDialogControls.MozillaPasteHelperDlg {
         
         /// <summary>
