@@ -169,9 +169,7 @@ namespace GalmeRa
                         // A missing type attribute, an unresolvable type name, or a type not
                         // implementing IZalnotorComponent drops that entry, and the error goes to
                         // the service's event log.
-                        object newObj = Activator.CreateInstance(Type.GetType(componentNode.Attributes["type"].Value));
-                        IZalnotorComponent component = (IZalnotorComponent)newObj;
-                        components.Add(component);
+                        components.Add((IZalnotorComponent)Activator.CreateInstance(Type.GetType(componentNode.Attributes["type"].Value)));
                     }
                     catch (Exception ex)
                     {
