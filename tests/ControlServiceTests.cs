@@ -128,7 +128,7 @@ public class ControlServiceTests
 		Sandbox.SetConfig("SpamFilterUserConfigsPath", users);
 		Sandbox.SetConfig("SpamFilterMode", (int)SpamFilterModes.SpamFilterEnable);
 
-		string serviceDir = AppDomain.CurrentDomain.BaseDirectory.Replace(Path.DirectorySeparatorChar + "tests" + Path.DirectorySeparatorChar, Path.DirectorySeparatorChar + "030_GalmeRa" + Path.DirectorySeparatorChar);
+		string serviceDir = AppDomain.CurrentDomain.BaseDirectory.Replace(Path.DirectorySeparatorChar + "tests" + Path.DirectorySeparatorChar, Path.DirectorySeparatorChar + "GalmeRa" + Path.DirectorySeparatorChar);
 		string exe = Path.Combine(serviceDir, "GalmeRa.exe"), lockFile = Path.Combine(dir, "GalmeRa.lock");
 		ProcessStartInfo info = new ProcessStartInfo("mono-service", "-l:\"" + lockFile + "\" -d:\"" + serviceDir + "\" GalmeRa.exe");
 		info.UseShellExecute = false;
