@@ -607,14 +607,14 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Every exception from jw is swallowed, so a failure leaves the site as it was and tells the
-    /// caller nothing.
+    /// Every exception from WithVirtualPath is swallowed, so a failure leaves the site as it was
+    /// and tells the caller nothing.
     /// </summary>
     internal static void TryWithVirtualPath(CIIS7SiteBase* site, char* virtpath)
     {
         try
         {
-            jw(site, virtpath);
+            WithVirtualPath(site, virtpath);
         }
         catch (global::System.Exception)
         {
@@ -771,13 +771,13 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// fy is always called on the name before the lookup through ko, so it runs even when no pool
-    /// is found.
+    /// PreparePoolName is always called on the name before the lookup through FindApplicationPool,
+    /// so it runs even when no pool is found.
     /// </summary>
     internal static CIIS7ApplicationPoolBase* GetApplicationPool(CIIS7ServerManagerBase* serverManager, char* sPoolName)
     {
-        fy(sPoolName);
-        CIIS7ApplicationPoolBase* pool = ko(serverManager, sPoolName);
+        PreparePoolName(sPoolName);
+        CIIS7ApplicationPoolBase* pool = FindApplicationPool(serverManager, sPoolName);
         return pool;
     }
 
@@ -804,14 +804,14 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Releases at most once: after lh runs the slot is zeroed, so a repeated call or the
-    /// destructor does nothing.
+    /// Releases at most once: after ReleaseApplicationPool runs the slot is zeroed, so a repeated
+    /// call or the destructor does nothing.
     /// </summary>
     internal static void ApplicationPoolPtrBaseRelease(ApplicationPoolPtrBase* pointer)
     {
         if (*(int*)pointer != 0)
         {
-            lh(*(int*)pointer);
+            ReleaseApplicationPool(*(int*)pointer);
             *(int*)pointer = 0;
         }
     }
@@ -1038,9 +1038,9 @@ internal unsafe partial class Module1
     internal static bool ShouldInitialize()
     {
         int result;
-        // && binds tighter than ||, so the uninitialised-startup test applies only to the lo
-        // branch and not to the ln branch.
-        if (ln() && !ez || lo() && !fb && __native_startup_state == __enative_startup_state.uninitialized)
+        // && binds tighter than ||, so the uninitialised-startup test applies only to the
+        // IsInOtherDomain branch and not to the IsInDefaultDomain branch.
+        if (IsInDefaultDomain() && !s_initializedDefaultDomain || IsInOtherDomain() && !s_initializedOtherDomain && __native_startup_state == __enative_startup_state.uninitialized)
         {
             result = 1;
         }
@@ -1088,13 +1088,13 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The message is stored before the step runs, so if lq throws, the load failure reports this
-    /// step's message.
+    /// The message is stored before the step runs, so if InitializeDefaultAppDomain throws, the
+    /// load failure reports this step's message.
     /// </summary>
     internal static void InitializeDefaultAppDomainStep(global::CrtImplementationDetails.LanguageSupport* languageSupport)
     {
         MessageRootAssign((MessageRoot*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        lq();
+        InitializeDefaultAppDomain();
     }
 
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1111,21 +1111,21 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The full _cexit and the reset of the startup state happen only while ff is set. ff is then
-    /// cleared, so a second exit does not repeat them.
+    /// The full _cexit and the reset of the startup state happen only while s_ownsNativeStartup is
+    /// set. s_ownsNativeStartup is then cleared, so a second exit does not repeat them.
     /// </summary>
     internal static int ExitCallback(void* cookie)
     {
         _exit_callback();
-        ez = false;
-        if (ff)
+        s_initializedDefaultDomain = false;
+        if (s_ownsNativeStartup)
         {
             _cexit();
             __native_startup_state = __enative_startup_state.uninitialized;
-            ff = false;
+            s_ownsNativeStartup = false;
         }
 
-        fb = false;
+        s_initializedOtherDomain = false;
         return 0;
     }
 
@@ -1139,12 +1139,12 @@ internal unsafe partial class Module1
         if (s_initialized != 0 && System.Threading.Interlocked.Exchange(ref s_uninitialized, 1) == 0)
         {
             // The reference count is decremented before the app exit callbacks run; only the
-            // caller that takes it to zero goes on to mh.
-            bool lastReference = System.Threading.Interlocked.Decrement(ref fc) == 0;
+            // caller that takes it to zero goes on to UndoStartup.
+            bool lastReference = System.Threading.Interlocked.Decrement(ref s_domainCount) == 0;
             RunAppExitCallbacks();
             if (lastReference)
             {
-                mh();
+                UndoStartup();
             }
         }
     }
@@ -1155,13 +1155,13 @@ internal unsafe partial class Module1
     {
         try
         {
-            // Must mirror the increment in Initialize exactly, or the count drifts and mh runs
-            // either never or too early.
-            bool lastReference = System.Threading.Interlocked.Decrement(ref fc) == 0;
+            // Must mirror the increment in Initialize exactly, or the count drifts and UndoStartup
+            // runs either never or too early.
+            bool lastReference = System.Threading.Interlocked.Decrement(ref s_domainCount) == 0;
             RunAppExitCallbacks();
             if (lastReference)
             {
-                mh();
+                UndoStartup();
             }
         }
         catch (global::System.Exception exception)
@@ -1193,11 +1193,11 @@ internal unsafe partial class Module1
             {
                 // Done in a finally block so an asynchronous abort cannot fall between the
                 // increment and setting counted.
-                System.Threading.Interlocked.Increment(ref fc);
+                System.Threading.Interlocked.Increment(ref s_domainCount);
                 counted = true;
             }
 
-            me(languageSupport);
+            RunStartupSteps(languageSupport);
         }
         catch (global::System.Exception exception)
         {
@@ -1272,7 +1272,7 @@ internal unsafe partial class Module1
 
     internal static void RegisterAppDomainExit()
     {
-        _atexit_m_appdomain((delegate* <void>)(&mv));
+        _atexit_m_appdomain((delegate* <void>)(&OnAppDomainExit));
     }
 
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1280,21 +1280,22 @@ internal unsafe partial class Module1
     internal static bool EnsureInitialized()
     {
         bool result;
-        // Calls ms only when mt reports not yet done, then asks mt again. The result reflects the
-        // state after the attempt, not whether ms succeeded.
-        if (!mt())
+        // Calls InitializeNative only when IsNativeInitialized reports not yet done, then asks
+        // IsNativeInitialized again. The result reflects the state after the attempt, not whether
+        // InitializeNative succeeded.
+        if (!IsNativeInitialized())
         {
-            ms();
+            InitializeNative();
         }
 
-        result = mt();
+        result = IsNativeInitialized();
         return result;
     }
 
     /// <summary>
-    /// The 128-byte block holds 32 slots of four bytes each, which is the 32 stored in fl. The
-    /// begin and end pointers start equal, meaning the list is empty, and the begin pointer is
-    /// stored encoded.
+    /// The 128-byte block holds 32 slots of four bytes each, which is the 32 stored in
+    /// __exit_list_size_m. The begin and end pointers start equal, meaning the list is empty, and
+    /// the begin pointer is stored encoded.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static int _initatexit_m()
@@ -1306,9 +1307,9 @@ internal unsafe partial class Module1
             // AllocHGlobal throws on failure instead of returning null, so the encode call never
             // sees a null block.
             System.IntPtr block = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-            fm = (delegate* <void>*)_encode_pointer(block.ToPointer());
-            fn = fm;
-            fl = (uint)32;
+            __onexitbegin_m = (delegate* <void>*)_encode_pointer(block.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size_m = (uint)32;
             result = 1;
         }
 
