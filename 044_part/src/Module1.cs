@@ -376,12 +376,10 @@ internal unsafe partial class Module1
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static LockRoot* LockRootAssign(LockRoot* root, Lock value)
     {
-        LockRoot* result;
         nint pointer = new global::System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (global::System.Runtime.InteropServices.GCHandle)pointer;
         handle.Target = value;
-        result = root;
-        return result;
+        return root;
     }
 
     /// <summary>
@@ -390,17 +388,14 @@ internal unsafe partial class Module1
     /// </summary>
     internal static Lock LockRootGet(LockRoot* root)
     {
-        Lock value;
         nint pointer = new global::System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (global::System.Runtime.InteropServices.GCHandle)pointer;
-        value = (Lock)handle.Target;
-        return value;
+        return (Lock)handle.Target;
     }
 
     internal static void* AllocateMemory(uint nSize)
     {
-        void* block = malloc(nSize);
-        return block;
+        return malloc(nSize);
     }
 
     internal static void FreeMemory(void* @object)
@@ -422,8 +417,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static long ConvertXmlDate(char* sDateTime)
     {
-        long time = CInternalUtils.ConvertXmlDate(new string(sDateTime));
-        return time;
+        return CInternalUtils.ConvertXmlDate(new string(sDateTime));
     }
 
     internal static CIIS7FtpBase* CopyFtp(CIIS7FtpBase* target, CIIS7FtpBase* source)
@@ -439,17 +433,7 @@ internal unsafe partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsNullOrEmpty(string str)
     {
-        int flag;
-        if (str != null && str.Length != 0)
-        {
-            flag = 0;
-        }
-        else
-        {
-            flag = 1;
-        }
-        bool result = flag != 0;
-        return result;
+        return str == null || str.Length == 0;
     }
 
     /// <summary>
@@ -463,31 +447,31 @@ internal unsafe partial class Module1
         // caller can free in the same way.
         System.IntPtr header = System.Runtime.InteropServices.Marshal.AllocHGlobal(12);
         CArray* result = (CArray*)header.ToPointer();
-        memset((void*)result, 0, 12u);
+        memset(result, 0, 12u);
         bool completed = false;
         // With a null section or collection, the try/finally is never entered, so the zeroed
         // header is returned as it is.
-        if ((object)section != null)
+        if (section != null)
         {
             Microsoft.Web.Administration.ConfigurationElementCollection collection = section.GetCollection();
-            if ((object)collection != null)
+            if (collection != null)
             {
-                int count = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).Count;
+                int count = collection.Count;
                 try
                 {
                     if (count > 0)
                     {
-                        System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).GetEnumerator();
+                        System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = collection.GetEnumerator();
                         if (enumerator == null)
                         {
-                            throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", (object)new string(tName), (object)collection));
+                            throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", new string(tName), collection));
                         }
 
                         // Four bytes per slot, which assumes 32-bit pointers. Zeroing the block
                         // means any slot the loop does not reach stays null.
                         System.IntPtr itemsBlock = System.Runtime.InteropServices.Marshal.AllocHGlobal(count * 4);
                         CFtp7SessionInfo** items = (CFtp7SessionInfo**)itemsBlock.ToPointer();
-                        memset((void*)items, 0, (uint)(count * 4));
+                        memset(items, 0, (uint)(count * 4));
                         *(int*)((byte*)result + 4) = count;
                         *(int*)((byte*)result + 8) = (int)items;
                         int index = 0;
@@ -539,20 +523,20 @@ internal unsafe partial class Module1
     internal static System.Array GetHandlerMaps(Microsoft.Web.Administration.ConfigurationElement section)
     {
         System.Collections.ArrayList list = new System.Collections.ArrayList();
-        if ((object)section != null)
+        if (section != null)
         {
             Microsoft.Web.Administration.ConfigurationElementCollection collection = section.GetCollection();
-            if ((object)collection != null)
+            if (collection != null)
             {
-                int count = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).Count;
+                int count = collection.Count;
                 if (count > 0)
                 {
-                    System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).GetEnumerator();
+                    System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = collection.GetEnumerator();
                     if (enumerator == null)
                     {
                         // The format string uses {0} twice, so the collection passed as {1} never
                         // appears in the message.
-                        throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", (object)typeof(HandlerMap), (object)collection));
+                        throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", typeof(HandlerMap), collection));
                     }
 
                     int index = 0;
@@ -563,15 +547,14 @@ internal unsafe partial class Module1
                     {
                         HandlerMap map = new HandlerMap();
                         CInternalUtils.FillIn(map, enumerator.Current);
-                        list.Add((object)map);
+                        list.Add(map);
                         index = index + 1;
                     }
                 }
             }
         }
 
-        System.Array result = list.ToArray(typeof(HandlerMap));
-        return result;
+        return list.ToArray(typeof(HandlerMap));
     }
 
     internal static CIIS7SiteBase* CopySite(CIIS7SiteBase* target, CIIS7SiteBase* source)
@@ -598,12 +581,11 @@ internal unsafe partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool StartsWith(string s1, string s2)
     {
-        s1 = string.Format("{0}/", (object)s1);
-        s2 = string.Format("{0}/", (object)s2);
+        s1 = string.Format("{0}/", s1);
+        s2 = string.Format("{0}/", s2);
         // string.StartsWith with no comparison argument compares by the current culture and is
         // case-sensitive.
-        bool result = s1.StartsWith(s2);
-        return result;
+        return s1.StartsWith(s2);
     }
 
     /// <summary>
@@ -628,29 +610,29 @@ internal unsafe partial class Module1
     {
         System.IntPtr header = System.Runtime.InteropServices.Marshal.AllocHGlobal(12);
         CArray* result = (CArray*)header.ToPointer();
-        memset((void*)result, 0, 12u);
+        memset(result, 0, 12u);
         bool completed = false;
-        if ((object)section != null)
+        if (section != null)
         {
             Microsoft.Web.Administration.ConfigurationElementCollection collection = section.GetCollection();
-            if ((object)collection != null)
+            if (collection != null)
             {
-                int count = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).Count;
+                int count = collection.Count;
                 try
                 {
                     if (count > 0)
                     {
-                        System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).GetEnumerator();
+                        System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = collection.GetEnumerator();
                         if (enumerator == null)
                         {
-                            throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", (object)new string(tName), (object)collection));
+                            throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", new string(tName), collection));
                         }
 
                         // Four bytes per pointer slot; zeroed so any slot the enumerator never
                         // fills reads as null.
                         System.IntPtr itemsBlock = System.Runtime.InteropServices.Marshal.AllocHGlobal(count * 4);
                         CHandlerMap** items = (CHandlerMap**)itemsBlock.ToPointer();
-                        memset((void*)items, 0, (uint)(count * 4));
+                        memset(items, 0, (uint)(count * 4));
                         *(int*)((byte*)result + 4) = count;
                         *(int*)((byte*)result + 8) = (int)items;
                         int index = 0;
@@ -690,27 +672,27 @@ internal unsafe partial class Module1
     {
         System.IntPtr header = System.Runtime.InteropServices.Marshal.AllocHGlobal(12);
         CArray* result = (CArray*)header.ToPointer();
-        memset((void*)result, 0, 12u);
+        memset(result, 0, 12u);
         bool completed = false;
-        if ((object)section != null)
+        if (section != null)
         {
             Microsoft.Web.Administration.ConfigurationElementCollection collection = section.GetCollection();
-            if ((object)collection != null)
+            if (collection != null)
             {
-                int count = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).Count;
+                int count = collection.Count;
                 try
                 {
                     if (count > 0)
                     {
-                        System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).GetEnumerator();
+                        System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = collection.GetEnumerator();
                         if (enumerator == null)
                         {
-                            throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", (object)new string(tName), (object)collection));
+                            throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", new string(tName), collection));
                         }
 
                         System.IntPtr itemsBlock = System.Runtime.InteropServices.Marshal.AllocHGlobal(count * 4);
                         CHttpError** items = (CHttpError**)itemsBlock.ToPointer();
-                        memset((void*)items, 0, (uint)(count * 4));
+                        memset(items, 0, (uint)(count * 4));
                         *(int*)((byte*)result + 4) = count;
                         *(int*)((byte*)result + 8) = (int)items;
                         int index = 0;
@@ -750,19 +732,7 @@ internal unsafe partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsClr2OrLater(CIIS7ServerManagerBase* serverManager)
     {
-        global::System.Version version = null;
-        version = global::System.Environment.Version;
-        int flag;
-        if (version.Major >= 2)
-        {
-            flag = 1;
-        }
-        else
-        {
-            flag = 0;
-        }
-        bool result = flag != 0;
-        return result;
+        return global::System.Environment.Version.Major >= 2;
     }
 
     internal static void ApplicationPoolPtrDtor(ApplicationPoolPtr* pointer)
@@ -777,8 +747,7 @@ internal unsafe partial class Module1
     internal static CIIS7ApplicationPoolBase* GetApplicationPool(CIIS7ServerManagerBase* serverManager, char* sPoolName)
     {
         PreparePoolName(sPoolName);
-        CIIS7ApplicationPoolBase* pool = FindApplicationPool(serverManager, sPoolName);
-        return pool;
+        return FindApplicationPool(serverManager, sPoolName);
     }
 
     internal static ApplicationPoolPtr* ApplicationPoolPtrCtor(ApplicationPoolPtr* pointer, CIIS7ApplicationPoolBase* pool)
@@ -833,27 +802,27 @@ internal unsafe partial class Module1
     {
         System.IntPtr header = System.Runtime.InteropServices.Marshal.AllocHGlobal(12);
         CArray* result = (CArray*)header.ToPointer();
-        memset((void*)result, 0, 12u);
+        memset(result, 0, 12u);
         bool completed = false;
-        if ((object)section != null)
+        if (section != null)
         {
             Microsoft.Web.Administration.ConfigurationElementCollection collection = section.GetCollection();
-            if ((object)collection != null)
+            if (collection != null)
             {
-                int count = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).Count;
+                int count = collection.Count;
                 try
                 {
                     if (count > 0)
                     {
-                        System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).GetEnumerator();
+                        System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = collection.GetEnumerator();
                         if (enumerator == null)
                         {
-                            throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", (object)new string(tName), (object)collection));
+                            throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", new string(tName), collection));
                         }
 
                         System.IntPtr itemsBlock = System.Runtime.InteropServices.Marshal.AllocHGlobal(count * 4);
                         CRestriction** items = (CRestriction**)itemsBlock.ToPointer();
-                        memset((void*)items, 0, (uint)(count * 4));
+                        memset(items, 0, (uint)(count * 4));
                         *(int*)((byte*)result + 4) = count;
                         *(int*)((byte*)result + 8) = (int)items;
                         int index = 0;
@@ -893,18 +862,18 @@ internal unsafe partial class Module1
     internal static System.Array GetFastCgiApplications(Microsoft.Web.Administration.ConfigurationElement section)
     {
         System.Collections.ArrayList list = new System.Collections.ArrayList();
-        if ((object)section != null)
+        if (section != null)
         {
             Microsoft.Web.Administration.ConfigurationElementCollection collection = section.GetCollection();
-            if ((object)collection != null)
+            if (collection != null)
             {
-                int count = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).Count;
+                int count = collection.Count;
                 if (count > 0)
                 {
-                    System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = ((Microsoft.Web.Administration.ConfigurationElementCollectionBase<Microsoft.Web.Administration.ConfigurationElement>)collection).GetEnumerator();
+                    System.Collections.Generic.IEnumerator<Microsoft.Web.Administration.ConfigurationElement> enumerator = collection.GetEnumerator();
                     if (enumerator == null)
                     {
-                        throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", (object)typeof(FastCGIApplication), (object)collection));
+                        throw new global::System.Exception(string.Format("{0}: parent object {0} isn't a collection", typeof(FastCGIApplication), collection));
                     }
 
                     int index = 0;
@@ -913,15 +882,14 @@ internal unsafe partial class Module1
                     {
                         FastCGIApplication application = new FastCGIApplication();
                         CInternalUtils.FillIn(application, enumerator.Current);
-                        list.Add((object)application);
+                        list.Add(application);
                         index = index + 1;
                     }
                 }
             }
         }
 
-        System.Array result = list.ToArray(typeof(FastCGIApplication));
-        return result;
+        return list.ToArray(typeof(FastCGIApplication));
     }
 
     /// <summary>
@@ -933,7 +901,7 @@ internal unsafe partial class Module1
     {
         System.IntPtr header = System.Runtime.InteropServices.Marshal.AllocHGlobal(12);
         CArray* result = (CArray*)header.ToPointer();
-        memset((void*)result, 0, 12u);
+        memset(result, 0, 12u);
         bool completed = false;
         try
         {
@@ -944,7 +912,7 @@ internal unsafe partial class Module1
             {
                 System.IntPtr itemsBlock = System.Runtime.InteropServices.Marshal.AllocHGlobal(count * 4);
                 CFtpSiteInfo** items = (CFtpSiteInfo**)itemsBlock.ToPointer();
-                memset((void*)items, 0, (uint)(count * 4));
+                memset(items, 0, (uint)(count * 4));
                 *(int*)((byte*)result + 4) = count;
                 *(int*)((byte*)result + 8) = (int)items;
 
@@ -981,47 +949,19 @@ internal unsafe partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool CanInitialize()
     {
-        int hasDllMainReason;
-        if (__native_dllmain_reason == uint.MaxValue)
-        {
-            hasDllMainReason = 0;
-        }
-        else
-        {
-            hasDllMainReason = 1;
-        }
-
-        if ((byte)hasDllMainReason == 0)
+        bool hasDllMainReason = __native_dllmain_reason != uint.MaxValue;
+        if (!hasDllMainReason)
         {
             return true;
         }
 
-        int hasVcclritReason;
-        if (__native_vcclrit_reason == uint.MaxValue)
-        {
-            hasVcclritReason = 0;
-        }
-        else
-        {
-            hasVcclritReason = 1;
-        }
-
-        if ((byte)hasVcclritReason != 0)
+        bool hasVcclritReason = __native_vcclrit_reason != uint.MaxValue;
+        if (hasVcclritReason)
         {
             return true;
         }
 
-        int result;
-        if ((byte)(__native_dllmain_reason == 1u ? 1 : 0) == 0 && (byte)(__native_dllmain_reason == 0u ? 1 : 0) == 0)
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-
-        return (byte)result != 0;
+        return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
     }
 
     /// <summary>
@@ -1030,26 +970,16 @@ internal unsafe partial class Module1
     /// </summary>
     internal static int KeepAliveCallback(void* cookie)
     {
-        System.GC.KeepAlive((object)global::System.Int32.MaxValue);
+        System.GC.KeepAlive(global::System.Int32.MaxValue);
         return 0;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool ShouldInitialize()
     {
-        int result;
         // && binds tighter than ||, so the uninitialised-startup test applies only to the
         // IsInOtherDomain branch and not to the IsInDefaultDomain branch.
-        if (IsInDefaultDomain() && !s_initializedDefaultDomain || IsInOtherDomain() && !s_initializedOtherDomain && __native_startup_state == __enative_startup_state.uninitialized)
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-
-        return (byte)result != 0;
+        return IsInDefaultDomain() && !s_initializedDefaultDomain || IsInOtherDomain() && !s_initializedOtherDomain && __native_startup_state == __enative_startup_state.uninitialized;
     }
 
     internal static void ResetInitialized()
@@ -1170,7 +1100,7 @@ internal unsafe partial class Module1
         }
         catch
         {
-            ThrowNestedModuleLoadException(innerException, (global::System.Exception)null);
+            ThrowNestedModuleLoadException(innerException, null);
         }
     }
 
@@ -1215,10 +1145,10 @@ internal unsafe partial class Module1
         {
             if (counted)
             {
-                Cleanup(languageSupport, (global::System.Exception)null);
+                Cleanup(languageSupport, null);
             }
 
-            ThrowModuleLoadException(MessageRootGet((MessageRoot*)languageSupport), (global::System.Exception)null);
+            ThrowModuleLoadException(MessageRootGet((MessageRoot*)languageSupport), null);
         }
     }
 
@@ -1238,7 +1168,7 @@ internal unsafe partial class Module1
     {
         // The handle is allocated with a null target, so MessageRootGet returns null until a
         // message is assigned.
-        global::System.IntPtr handle = (global::System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)null);
+        global::System.IntPtr handle = (global::System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(int*)root = handle.ToInt32();
         return root;
     }
@@ -1279,7 +1209,6 @@ internal unsafe partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool EnsureInitialized()
     {
-        bool result;
         // Calls InitializeNative only when IsNativeInitialized reports not yet done, then asks
         // IsNativeInitialized again. The result reflects the state after the attempt, not whether
         // InitializeNative succeeded.
@@ -1288,8 +1217,7 @@ internal unsafe partial class Module1
             InitializeNative();
         }
 
-        result = IsNativeInitialized();
-        return result;
+        return IsNativeInitialized();
     }
 
     /// <summary>
@@ -1300,16 +1228,15 @@ internal unsafe partial class Module1
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static int _initatexit_m()
     {
-        bool initialized = true;
         int result = 0;
-        if (EnsureInitialized() == initialized)
+        if (EnsureInitialized())
         {
             // AllocHGlobal throws on failure instead of returning null, so the encode call never
             // sees a null block.
             System.IntPtr block = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
             __onexitbegin_m = (delegate* <void>*)_encode_pointer(block.ToPointer());
             __onexitend_m = __onexitbegin_m;
-            __exit_list_size_m = (uint)32;
+            __exit_list_size_m = 32;
             result = 1;
         }
 
@@ -1323,13 +1250,12 @@ internal unsafe partial class Module1
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static int _initatexit_app_domain()
     {
-        bool initialized = true;
-        if (EnsureInitialized() == initialized)
+        if (EnsureInitialized())
         {
             System.IntPtr block = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = (delegate* <void>*)_encode_pointer(block.ToPointer());
             __onexitend_app_domain = __onexitbegin_app_domain;
-            __exit_list_size_app_domain = (uint)32;
+            __exit_list_size_app_domain = 32;
         }
 
         return 1;
@@ -1344,7 +1270,7 @@ internal unsafe partial class Module1
         if (handleValue != 0u)
         {
             nint pointer = new global::System.IntPtr(handleValue);
-            return (global::System.ValueType)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(pointer);
+            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(pointer);
         }
 
         return null;
