@@ -1,7 +1,7 @@
 // Stand-ins for the C and C++ runtime pieces that the IIS 7 module's managed half names: the C++
 // library's strings and exception, the C runtime's startup types and the native structs the
 // module points at. Each has the size the module's offsets expect (32-bit pointers); the native
-// half that fills them is not part of this source. Compiled into the module (044_part).
+// half that fills them is not part of this source. Compiled into the module (Module1).
 using System.Runtime.InteropServices;
 
 namespace std
