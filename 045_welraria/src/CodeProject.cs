@@ -747,10 +747,10 @@ namespace welraria
 			// The copy happens in the Before step of the registered phase; with bOverwrite false
 			// an existing destination makes this throw.
 			System.IO.File.Copy(m_srcFileName, m_destFileName, m_bOverwrite);
-			// Registers removal of the new file for rollback at level 0, so a failed transaction
-			// deletes the copy again. The item is added to the owner while the phase loop is
-			// running.
-			new DeleteFileTransactionItem(m_owner, m_destFileName, TransactionPhase.rollback, 0);
+			// Registers removal of the new file for rollback at the normal level, so a failed
+			// transaction deletes the copy again. The item is added to the owner while the phase
+			// loop is running.
+			new DeleteFileTransactionItem(m_owner, m_destFileName, TransactionPhase.rollback, Levels.Normal);
 		}
 
 		public void AfterPhase(ITransaction transaction, TransactionPhase phase)
@@ -766,7 +766,8 @@ namespace welraria
 
 	/// <summary>
 	/// Backs a file up in the prepare phase, before later phases overwrite it, and puts it back on
-	/// rollback; the backup is deleted after either. A file that did not exist is deleted on rollback.
+	/// rollback; the backup is deleted after either. A file that did not exist is deleted on
+	/// rollback.
 	/// </summary>
 	public class BackupFileTransactionItem: ITransactionItem
 	{
@@ -784,7 +785,7 @@ namespace welraria
 		{
 			m_owner = owner;
 			m_fileName = fileName;
-			owner.Add(this, TransactionPhase.prepare, 0);
+			owner.Add(this, TransactionPhase.prepare, Levels.Normal);
 		}
 
 		#endregion constructor
@@ -801,13 +802,13 @@ namespace welraria
 			}
 			if (!System.IO.File.Exists(m_fileName))
 			{
-				new DeleteFileTransactionItem(m_owner, m_fileName, TransactionPhase.rollback, 0);
+				new DeleteFileTransactionItem(m_owner, m_fileName, TransactionPhase.rollback, Levels.Normal);
 				return;
 			}
 			m_backupFileName = System.IO.Path.GetTempFileName();
 			System.IO.File.Copy(m_fileName, m_backupFileName, true);
-			m_owner.Add(this, TransactionPhase.rollback, 0);
-			new DeleteFileTransactionItem(m_owner, m_backupFileName, TransactionPhase.cleanup, 0);
+			m_owner.Add(this, TransactionPhase.rollback, Levels.Normal);
+			new DeleteFileTransactionItem(m_owner, m_backupFileName, TransactionPhase.cleanup, Levels.Normal);
 		}
 
 		public void AfterPhase(ITransaction transaction, TransactionPhase phase)
