@@ -20,11 +20,11 @@ namespace psacommon
 		}
 
 		/// <summary>
-		/// esc1 lists the characters that make escapeCmdArgument wrap an argument in quotes; esc2
-		/// lists the cmd.exe operators that escapeCmdLine handles.
+		/// quotedArgumentChars lists the characters that make escapeCmdArgument wrap an argument in
+		/// quotes; cmdSpecialChars lists the cmd.exe operators that escapeCmdLine handles.
 		/// </summary>
-		private const string esc1 = "\"&<>[]{}^=;!'+,`~|"; // \"&<>[]{}^=;!'+,`~|
-		private const string esc2 = "&<>^|()";             // &<>^|()
+		private const string quotedArgumentChars = "\"&<>[]{}^=;!'+,`~|"; // \"&<>[]{}^=;!'+,`~|
+		private const string cmdSpecialChars = "&<>^|()";                 // &<>^|()
 
 		// see http://www.codeproject.com/cs/design/commandlineargs.asp
 		public static string escapeCmdArgument(string arg)
@@ -35,7 +35,7 @@ namespace psacommon
 				escape = true;
 			else {
 				foreach (char ch in arg) {
-					if (Char.IsWhiteSpace(ch) || esc1.IndexOf(ch) != -1) {
+					if (Char.IsWhiteSpace(ch) || quotedArgumentChars.IndexOf(ch) != -1) {
 						escape = true;
 						break;
 					}
@@ -75,12 +75,12 @@ namespace psacommon
 				case 0:
 					if (arg[i] == '"')
 						state = 1;
-					else if (esc2.IndexOf(arg[i]) != -1 && (quotes & 1) == 1) // escape special characters outside quotes
+					else if (cmdSpecialChars.IndexOf(arg[i]) != -1 && (quotes & 1) == 1) // escape special characters outside quotes
 						builder.Append('"');
 					builder.Append(arg[i]);
 					break;
 				case 1:
-					if (esc2.IndexOf(arg[i]) != -1) { // escape special characters inside quotes
+					if (cmdSpecialChars.IndexOf(arg[i]) != -1) { // escape special characters inside quotes
 						// A caret is added only while the quote count is even.
 						if ((quotes & 1) != 1)
 							builder.Append('^');
@@ -229,8 +229,7 @@ namespace psacommon
 			byte[] dataArray = (byte[])tmp_array.ToArray(typeof(byte));
 
 			System.Text.UTF8Encoding enc8 = new System.Text.UTF8Encoding();
-			string decodedString = enc8.GetString(dataArray);
-			return decodedString;
+			return enc8.GetString(dataArray);
 		}
 
 		public static string execUtil (
