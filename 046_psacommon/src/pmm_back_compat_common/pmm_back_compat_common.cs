@@ -160,8 +160,7 @@ namespace pmm_back_compat_common
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// No XML declaration is written, so the result can be embedded in other XML.
 			settings.OmitXmlDeclaration = true;
-			XmlWriter writer = XmlWriter.Create(ret, settings);
-			return writer;
+			return XmlWriter.Create(ret, settings);
 		}
 
 		public string GetDumpSpecification()
@@ -227,10 +226,9 @@ namespace pmm_back_compat_common
 							{
 								if (m_dump_ftp_pass.Length > 0)
 								{
-									Encoding Encodingunicode = System.Text.Encoding.Unicode;
 									// The stored password is base64 of UTF-16LE text; if decoding
 									// fails, the raw string is kept.
-									m_dump_ftp_pass = Encodingunicode.GetString(Convert.FromBase64String(m_dump_ftp_pass));
+									m_dump_ftp_pass = Encoding.Unicode.GetString(Convert.FromBase64String(m_dump_ftp_pass));
 								}
 							}
 							catch
@@ -398,17 +396,17 @@ namespace pmm_back_compat_common
 
 	public class PmmCliResponseParser
 	{
-		private XPathDocument m_responce;
+		private XPathDocument m_response;
 
 		public PmmCliResponseParser(string response)
 		{
 			StringReader reader = new StringReader(response);
-			m_responce = new XPathDocument(reader);
+			m_response = new XPathDocument(reader);
 		}
 
 		private string GetSingleValue(string xpath)
 		{
-			XPathNavigator node_navigator = m_responce.CreateNavigator();
+			XPathNavigator node_navigator = m_response.CreateNavigator();
 			node_navigator = node_navigator.SelectSingleNode(xpath);
 			if (null == node_navigator)
 				return null;
@@ -418,7 +416,7 @@ namespace pmm_back_compat_common
 
 		private bool HasNode(string xpath)
 		{
-			XPathNavigator node_navigator = m_responce.CreateNavigator();
+			XPathNavigator node_navigator = m_response.CreateNavigator();
 			node_navigator = node_navigator.SelectSingleNode(xpath);
 			return null != node_navigator;
 		}
@@ -451,7 +449,7 @@ namespace pmm_back_compat_common
 		public string GetFinishedMessage()
 		{
 			StringBuilder ret = new StringBuilder();
-			XPathNavigator navigator = m_responce.CreateNavigator();
+			XPathNavigator navigator = m_response.CreateNavigator();
 			XPathNavigator status_navigator = navigator.SelectSingleNode("/response/data/task-status/finished/@status");
 			if (null != status_navigator)
 				ret.AppendLine("Status: " + status_navigator.InnerXml);
