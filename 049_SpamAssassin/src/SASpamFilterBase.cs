@@ -17,7 +17,7 @@ namespace SpamAssassin
         {
             // The threshold defaults to 5 and keeps that value when required_hits is absent or
             // does not parse as a float.
-            m_Sensitivity = (float)5;
+            m_Sensitivity = 5;
             if(cfg.required_hits != null)
             {
                 try
@@ -34,16 +34,14 @@ namespace SpamAssassin
             // Each list is cleared before it is refilled, so a reload replaces the lists rather
             // than appending to them.
             m_WhiteList.RemoveAll();
-            foreach( string wlm in cfg.whitelist )
+            foreach( string wl in cfg.whitelist )
             {
-                string wl = wlm;
                 m_WhiteList.CreateNew( wl );
             }
 
             m_BlackList.RemoveAll();
-            foreach( string wlm_1 in cfg.blacklist )
+            foreach( string bl in cfg.blacklist )
             {
-                string bl = wlm_1;
                 m_BlackList.CreateNew( bl );
             }
 
@@ -64,23 +62,20 @@ namespace SpamAssassin
             }
 
             m_Languages.RemoveAll();
-            foreach( string lm in cfg.languages )
+            foreach( string l in cfg.languages )
             {
-                string l = lm;
                 m_Languages.CreateNew( l );
             }
 
             m_Locales.RemoveAll();
-            foreach( string lm_1 in cfg.locales )
+            foreach( string l in cfg.locales )
             {
-                string l = lm_1;
                 m_Locales.CreateNew( l );
             }
 
             m_TrustedNetworks.RemoveAll();
-            foreach( string tnm in cfg.trustedNetworks )
+            foreach( string tn in cfg.trustedNetworks )
             {
-                string tn = tnm;
                 m_TrustedNetworks.CreateNew( tn );
             }
 

@@ -10,9 +10,9 @@ namespace SpamAssassin
     /// </summary>
     internal class SetSpamFilterMode : psainterfaces.Base.ITransactionItem
     {
-        protected psacommon.SpamFilterModes m_bSFMode;
+        protected psacommon.SpamFilterModes m_Mode;
         public SetSpamFilterMode(psacommon.SpamFilterModes mode, psainterfaces.Base.ITransaction trans)
-            : this(mode, trans, 0)
+            : this(mode, trans, Levels.Normal)
         {
         }
         public SetSpamFilterMode(psacommon.SpamFilterModes mode, psainterfaces.Base.ITransaction trans, int level)
@@ -21,7 +21,7 @@ namespace SpamAssassin
         }
         public SetSpamFilterMode(psacommon.SpamFilterModes mode, psainterfaces.Base.ITransaction trans, psainterfaces.Base.TransactionPhase phase, int level)
         {
-            m_bSFMode = mode;
+            m_Mode = mode;
             trans.Add(this, phase, level);
         }
         #region ITransactionItem Members
@@ -31,14 +31,14 @@ namespace SpamAssassin
             // The current mode is read before the write so it can be restored if the transaction
             // rolls back.
             SpamFilterModes oldMode = PSAConfig.SpamFilterMode;
-            PSAConfig.SpamFilterMode = m_bSFMode;
+            PSAConfig.SpamFilterMode = m_Mode;
             // During rollback no further undo item is queued; otherwise restoring the old value
             // would queue yet another item.
             if (phase != psainterfaces.Base.TransactionPhase.rollback)
                 new SetSpamFilterMode(
                     oldMode,
                     transaction,
-                    psainterfaces.Base.TransactionPhase.rollback, 0);
+                    psainterfaces.Base.TransactionPhase.rollback, Levels.Normal);
         }
 
         public void AfterPhase(psainterfaces.Base.ITransaction transaction, psainterfaces.Base.TransactionPhase phase)
@@ -56,7 +56,7 @@ namespace SpamAssassin
     {
         protected int m_MaxSpamSize;
         public SetMaxSpamSize(psainterfaces.Base.ITransaction trans, int size)
-            : this(trans, size, TransactionPhase.execution, 0)
+            : this(trans, size, TransactionPhase.execution, Levels.Normal)
         {
         }
         public SetMaxSpamSize(psainterfaces.Base.ITransaction trans, int size, int level)
@@ -72,15 +72,15 @@ namespace SpamAssassin
 
         public void BeforePhase(psainterfaces.Base.ITransaction transaction, psainterfaces.Base.TransactionPhase phase)
         {
-            // Capture the value first; the rollback item registered below writes it back at level
-            // 0.
+            // Capture the value first; the rollback item registered below writes it back at the
+            // normal level.
             int oldMaxSpamSize = PSAConfig.MaxSpamSize;
             PSAConfig.MaxSpamSize = m_MaxSpamSize;
             if (phase != psainterfaces.Base.TransactionPhase.rollback)
                 new SetMaxSpamSize(
                     transaction,
                     oldMaxSpamSize,
-                    psainterfaces.Base.TransactionPhase.rollback, 0);
+                    psainterfaces.Base.TransactionPhase.rollback, Levels.Normal);
         }
 
         public void AfterPhase(psainterfaces.Base.ITransaction transaction, psainterfaces.Base.TransactionPhase phase)
@@ -98,7 +98,7 @@ namespace SpamAssassin
     {
         protected int m_MaxSpamThreads;
         public SetMaxSpamThreads(psainterfaces.Base.ITransaction trans, int threads)
-            : this(trans, threads, TransactionPhase.execution, 0)
+            : this(trans, threads, TransactionPhase.execution, Levels.Normal)
         {
         }
         public SetMaxSpamThreads(psainterfaces.Base.ITransaction trans, int threads, int level)
@@ -114,15 +114,15 @@ namespace SpamAssassin
 
         public void BeforePhase(psainterfaces.Base.ITransaction transaction, psainterfaces.Base.TransactionPhase phase)
         {
-            // Capture the value first; the rollback item registered below writes it back at level
-            // 0.
+            // Capture the value first; the rollback item registered below writes it back at the
+            // normal level.
             int oldMaxSpamThreads = PSAConfig.MaxSpamThreads;
             PSAConfig.MaxSpamThreads = m_MaxSpamThreads;
             if (phase != psainterfaces.Base.TransactionPhase.rollback)
                 new SetMaxSpamThreads(
                     transaction,
                     oldMaxSpamThreads,
-                    psainterfaces.Base.TransactionPhase.rollback, 0);
+                    psainterfaces.Base.TransactionPhase.rollback, Levels.Normal);
         }
 
         public void AfterPhase(psainterfaces.Base.ITransaction transaction, psainterfaces.Base.TransactionPhase phase)
@@ -139,7 +139,7 @@ namespace SpamAssassin
     internal class RestartSpamFilter : psainterfaces.Base.ITransactionItem
     {
         public RestartSpamFilter(psainterfaces.Base.ITransaction trans)
-            : this(trans, 0)
+            : this(trans, Levels.Normal)
         {
         }
         public RestartSpamFilter(psainterfaces.Base.ITransaction trans, int level)
@@ -176,7 +176,7 @@ namespace SpamAssassin
     {
         private bool m_bStart;
         public StartSpamFilter(psainterfaces.Base.ITransaction trans, bool bStart)
-            : this(trans, bStart, TransactionPhase.execution, 0)
+            : this(trans, bStart, TransactionPhase.execution, Levels.Normal)
         {
         }
         public StartSpamFilter(psainterfaces.Base.ITransaction trans, bool bStart, int level)

@@ -43,11 +43,11 @@ namespace SpamAssassin
 			}
         }
 		
-		public UpdateSpamFilterConfig(ITransaction trans, ISpamFilter newSf, string fileName, TransactionPhase phase) : this(trans, newSf, fileName, phase, 0) {}
+		public UpdateSpamFilterConfig(ITransaction trans, ISpamFilter newSf, string fileName, TransactionPhase phase) : this(trans, newSf, fileName, phase, Levels.Normal) {}
 		
 		public UpdateSpamFilterConfig(ITransaction trans, ISpamFilter newSf, string fileName, int level) : this(trans, newSf, fileName, TransactionPhase.execution, level) {}
 
-		public UpdateSpamFilterConfig(ITransaction trans, ISpamFilter newSf, string fileName) : this(trans, newSf, fileName, TransactionPhase.execution, 0) {}
+		public UpdateSpamFilterConfig(ITransaction trans, ISpamFilter newSf, string fileName) : this(trans, newSf, fileName, TransactionPhase.execution, Levels.Normal) {}
 		
 
 		public void BeforePhase(ITransaction transaction, TransactionPhase phase)

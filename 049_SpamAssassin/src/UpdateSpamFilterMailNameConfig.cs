@@ -20,7 +20,7 @@ namespace SpamAssassin
 			m_mailName = mailName;
 			m_fileName = fileName;
 			new BackupFileTransactionItem(trans, m_fileName);
-			trans.Add(this, TransactionPhase.execution, 0);
+			trans.Add(this, TransactionPhase.execution, Levels.Normal);
 		}
 
 		public void BeforePhase(ITransaction transaction, TransactionPhase phase)

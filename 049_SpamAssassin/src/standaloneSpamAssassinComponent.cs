@@ -12,12 +12,12 @@ namespace SpamAssassin
 	{
 		public StandaloneSpamAssassinComponent() {}
 		
-		#region IPleskComponent Members
+		#region IZalnotorComponent Members
 
 		public void Attach(IBusinessProvider provider)
 		{
-			provider.AddChangeObjectHandler(0, new ChangeObjectDelegate(onChangeObject));
-			provider.AddCreateTransactionHandler(0, new CreateTransactionDelegate(onCreateTransaction));
+			provider.AddChangeObjectHandler(Levels.Normal, new ChangeObjectDelegate(onChangeObject));
+			provider.AddCreateTransactionHandler(Levels.Normal, new CreateTransactionDelegate(onCreateTransaction));
 		}
 
 		public void Detach(IBusinessProvider provider)
